@@ -91,7 +91,7 @@ namespace QUADATRA
             // if the SD_AD_data_sector_size_per_header != 0 and the block is not from Quick_Look
             if (theHeader.SD_AD_data_sector_size_per_header != 0 && (theHeader.status& ConstDefinition.SYSTEM_STATUS_FRAME_FROM_QUICK_LOOK) == 0 && (theHeader.status & 0x0040000000000000UL) == 0)
             {
-                theHeader.num_of_data_bytes_per_header = theHeader.SD_AD_data_sector_size_per_header * 512;
+                theHeader.num_of_data_bytes_per_header = theHeader.SD_AD_data_sector_size_per_header * 512U;
             }
             
             updateChGainFilter(ref theHeader, ref computedHeader);

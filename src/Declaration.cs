@@ -58,7 +58,91 @@ namespace QUADATRA
 
         public static double FG_AD32_nT_coef_default = 2.82E-6;
         public static double FG_DA_nT_coef_default = 2.22;
+
+        public const int NUM_OF_CH_INCL_AUX = 9; // 6 analog channels and the X, Y, Z fluxgate channels
+        public const int ONE_HUNDRED_MSEC = 100;
+        public const int TWO_HUNDRED_FIFTY_MSEC = 250;
+
+        // sampling frequencies as the header gives them, in Hz (62 stands for 62.5 Hz)
+        public const uint FREQ_40 = 40;
+        public const uint FREQ_62 = 62;
+        public const uint FREQ_200 = 200;
+        public const uint FREQ_250 = 250;
+        public const uint FREQ_1000 = 1000;
+        public const uint FREQ_4000 = 4000;
+        public const uint FREQ_10000 = 10000;
+        public const uint FREQ_20000 = 20000;
+        public const uint FREQ_40000 = 40000;
+        public const uint FREQ_80000 = 80000;
+
+        // header status word bits
+        public const ulong mask_BIT0_ACQ_ON = 1UL << 0;
+        public const ulong mask_BIT1_TIME_SYNC = 1UL << 1;
+        public const ulong mask_BIT2_POS_SYNC = 1UL << 2;
+        public const ulong mask_BIT3_3D_FIXED = 1UL << 3;
+        public const ulong mask_BIT4_SD_FILE_CREATION_ERROR = 1UL << 4;
+        public const ulong mask_BIT5_SD_SAVE_ERROR = 1UL << 5;
+        public const ulong mask_BIT6 = 1UL << 6;
+        public const ulong mask_BIT7_SD_EXCHANGE = 1UL << 7;
+        public const ulong mask_BIT8_LED = 1UL << 8;
+        public const ulong mask_BIT19 = 1UL << 19;
+        public const ulong mask_BIT20 = 1UL << 20;
+        public const ulong mask_BIT23_SD_NOT_READY = 1UL << 23;
+        public const ulong mask_BIT25_GPS_TIME_SYNC = 1UL << 25;
+        public const ulong mask_BIT28_SD_SAVING_DISABLED = 1UL << 28;
+        public const ulong mask_BIT29_ACQ_ENABLE_MSG = 1UL << 29;
+        public const ulong mask_BIT30_WIFI_BUILD_BOOT_IMAGE_SEL = 1UL << 30;
+        public const ulong mask_BIT36_PHYSICAL_TEST = 1UL << 36;
+        public const ulong mask_BIT37_BATTERY_CHANGE = 1UL << 37;
+        public const ulong mask_BIT38_COIL_DRV = 1UL << 38;
+        public const ulong mask_BIT39_SD_MOUNTED_SUCCESS = 1UL << 39;
+        public const ulong mask_BIT44_TOGGLE_CAL_INDICATOR = 1UL << 44;
+        public const ulong mask_BIT46_GPS_POWER_OFF_MSG = 1UL << 46;
+        public const ulong mask_BIT47_OCCOM_POWER_OFF_MSG = 1UL << 47;
+        public const ulong mask_BIT52_RECORD_SETTING_FILE_SAVING = 1UL << 52;
+        public const ulong mask_BIT53_ADC_CH7_CONNECTED = 1UL << 53;
+        public const ulong mask_BIT54_INDICATION_FG_CONNECTED = 1UL << 54;
+        public const ulong mask_BIT62_WIFI_POWER_OFF_MSG = 1UL << 62;
+        public const ulong mask_BIT63_WL_RS232_POWER_OFF_MSG = 1UL << 63;
+        public const ulong SYSTEM_STATUS_FLAG_GPS_LOCKED = mask_BIT3_3D_FIXED;
+        public const ulong SYSTEM_STATUS_FLAG_OVERRANGE_COMP1 = 1UL << 10;
+        public const ulong SYSTEM_STATUS_FLAG_OVERRANGE_COMP2 = 1UL << 11;
+        public const ulong SYSTEM_STATUS_FLAG_OVERRANGE_COMP3 = 1UL << 12;
+        public const ulong SYSTEM_STATUS_FLAG_OVERRANGE_COMP4 = 1UL << 13;
+        public const ulong SYSTEM_STATUS_FLAG_OVERRANGE_COMP5 = 1UL << 14;
+        public const ulong SYSTEM_STATUS_FLAG_OVERRANGE_COMP6 = 1UL << 15;
+        public const ulong SYSTEM_STATUS_FRAME_STORE_CLOCK_ON = 1UL << 21;
+        public const ulong SYSTEM_STATUS_FRAME_SEND_CLOCK_ON = 1UL << 22;
+        public const ulong SYSTEM_STATUS_FLUXGAGE_IS_ENABLED = mask_BIT53_ADC_CH7_CONNECTED;
+        public const ulong SYSTEM_STATUS_FLUXGAGE_IS_CONNECTED = mask_BIT54_INDICATION_FG_CONNECTED;
+        public const ulong SYSTEM_STATUS_FRAME_FROM_QUICK_LOOK = 1UL << 55;
     }
+
+    /// <summary>
+    /// Reply lengths that the callers pass as a command's request length.
+    /// </summary>
+    public static class CMD_Response
+    {
+        public const int TYPE_HEADER = 2;
+        public const int TYPE_START_STOP_STREAMING = 3;
+        public const int TYPE_AUTO_SEQ_SETTING = 26;
+    }
+
+    /// <summary>
+    /// Values of RS232_Setup_Form.whichConnectionActivated.
+    /// </summary>
+    public static class ConnectionType
+    {
+        public const int NO_COMMUNICATION_LINK_ESTABLISHED = 0;
+    }
+
+    public enum TimerEevenType { DO_NOTHING, TRIGGER_UP, TRIGGER_DOWN }
+
+    public enum CurveType { ScopeStyle }
+
+    public enum ToolType { }
+
+    public struct date_time_t { }
 
     /// <summary>
     /// The default constructor sizes DA_offset and filter to NUM_OF_CH entries and gain to

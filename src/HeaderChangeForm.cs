@@ -6,9 +6,9 @@ namespace QUADATRA
     public partial class HeaderChangeForm : Form
     {
         public bool header_changed = false;
-        private MergeFilesForm mergeFilesForm;
+        private MergeBinFilesForm mergeFilesForm;
 
-        public HeaderChangeForm(MergeFilesForm mergeForm)
+        public HeaderChangeForm(MergeBinFilesForm mergeForm)
             : base()
         {
             InitializeComponent();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Chart2DComponentLib;
 using System.Drawing.Drawing2D;
 using System.Management;
 

@@ -479,7 +479,7 @@ namespace QUADATRA
                 acquisition = true;
             }
 
-            commandExecutionStatus = mainForm.rawDataForm.commandLogWindowUpdate(theCommand);
+            mainForm.rawDataForm.commandLogWindowUpdate(theCommand);
             return true;
         }
         //**********************************************

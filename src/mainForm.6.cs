@@ -6,7 +6,6 @@ namespace QUADATRA
     using System.IO.Ports;
     using System.Management;
     using System.Windows.Forms;
-    using chart2Dlib;
 
     public partial class mainForm : Form
     {
@@ -602,17 +601,17 @@ namespace QUADATRA
             this.spantextBox.Location = new Point(0x3d, 0xab);
             this.spantextBox.Margin = new Padding(3, 2, 3, 2);
             this.spantextBox.Name = "spantextBox";
-            this.spantextBox.Size = new Size(0x33, this.dynaChSpacing);
+            this.spantextBox.Size = new Size(0x33, dynaChSpacing);
             this.spantextBox.TabIndex = 7;
             this.cursorXTextBox.Location = new Point(200, 0xa9);
             this.cursorXTextBox.Margin = new Padding(3, 2, 3, 2);
             this.cursorXTextBox.Name = "cursorXTextBox";
-            this.cursorXTextBox.Size = new Size(0x3a, this.dynaChSpacing);
+            this.cursorXTextBox.Size = new Size(0x3a, dynaChSpacing);
             this.cursorXTextBox.TabIndex = 11;
             this.cursorYTextBox.Location = new Point(0x11e, 0xa9);
             this.cursorYTextBox.Margin = new Padding(3, 2, 3, 2);
             this.cursorYTextBox.Name = "cursorYTextBox";
-            this.cursorYTextBox.Size = new Size(0x3a, this.dynaChSpacing);
+            this.cursorYTextBox.Size = new Size(0x3a, dynaChSpacing);
             this.cursorYTextBox.TabIndex = 12;
             this.label81.AutoSize = true;
             this.label81.Location = new Point(0xb2, 0xae);
@@ -679,7 +678,7 @@ namespace QUADATRA
             this.threshHoldTextBox.Location = new Point(0x57, 11);
             this.threshHoldTextBox.Margin = new Padding(3, 2, 3, 2);
             this.threshHoldTextBox.Name = "threshHoldTextBox";
-            this.threshHoldTextBox.Size = new Size(0x37, this.dynaChSpacing);
+            this.threshHoldTextBox.Size = new Size(0x37, dynaChSpacing);
             this.threshHoldTextBox.TabIndex = 0x1c;
             this.threshHoldTextBox.KeyDown += new KeyEventHandler(this.threshHoldTextBox_KeyDown);
             this.label85.AutoSize = true;

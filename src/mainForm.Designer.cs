@@ -4,9 +4,6 @@ using System.IO.Ports;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Dg.Chart2DLib;
-using Dg.Chart2DLib.AxisView;
-using Dg.Chart2DLib.DataSeriesView;
 using System.Threading;
 
 namespace QUADATRA
@@ -44,7 +41,7 @@ namespace QUADATRA
 			wirelessNetworkForm = new WirelessNetworkForm(this);
 			bannerform = new BannerForm();
 			gainCalForm = new GainCalForm(this);
-			mergeBinFilesForm = new MergeFilesForm(this);
+			mergeBinFilesForm = new MergeBinFilesForm(this);
 			mTProcessingForm = new MTProcessingForm();
 			processSetupForm = new ProcessSetupForm(this);
 			licenseGenForm = new LicenseGenForm();

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using Chart2DLib;
 using System.IO;
 using System.Drawing;
 using System.Management;

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace QUADATRA
+{
+    public class FGForm : Form
+    {
+        public FGForm(mainForm main)
+        {
+            Text = "Fluxgate information";
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace QUADATRA
+{
+    public class GPSMonitoringForm : Form
+    {
+        public GPSMonitoringForm(mainForm main)
+        {
+            Text = "GPS monitoring";
+        }
+    }
+}

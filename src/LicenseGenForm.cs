@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace QUADATRA
+{
+    public class LicenseGenForm : Form
+    {
+        public LicenseGenForm()
+        {
+            Text = "License file generator";
+        }
+    }
+}

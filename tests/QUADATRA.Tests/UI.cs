@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace QUADATRA.Tests
+{
+    /// <summary>
+    /// One GUI thread for all tests. A timer on it plays the user in front of the dialogs that
+    /// the program opens: a handler registered for a dialog's title runs once when the dialog is
+    /// up, and message boxes are read and closed.
+    /// </summary>
+    public static class UI
+    {
+        private static Control invoker;
+        private static readonly List<KeyValuePair<string, Action<Form>>> handlers = new List<KeyValuePair<string, Action<Form>>>();
+        public static readonly List<string> Messages = new List<string>();
+
+        private static void start()
+        {
+            if (invoker != null)
+            {
+                return;
+            }
+            Environment.CurrentDirectory = Path.GetDirectoryName(new Uri(typeof(UI).Assembly.CodeBase).LocalPath);
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                invoker = new Control();
+                invoker.CreateControl();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) => serveDialogs();
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            Thread.Sleep(200);
+        }
+
+        /// <summary>
+        /// Runs the action on the GUI thread and waits for it.
+        /// </summary>
+        public static void Run(Action action)
+        {
+            start();
+            Exception error = null;
+            invoker.Invoke((MethodInvoker)delegate
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            });
+            if (error != null)
+            {
+                throw new Exception("on the GUI thread: " + error.Message, error);
+            }
+        }
+
+        public static T Get<T>(Func<T> func)
+        {
+            T result = default(T);
+            Run(() => result = func());
+            return result;
+        }
+
+        /// <summary>
+        /// The next dialog whose title is this one gets the handler.
+        /// </summary>
+        public static void When(string title, Action<Form> handler)
+        {
+            lock (handlers)
+            {
+                handlers.Add(new KeyValuePair<string, Action<Form>>(title, handler));
+            }
+        }
+
+        public static string TakeMessages()
+        {
+            lock (Messages)
+            {
+                string all = string.Join("\n", Messages);
+                Messages.Clear();
+                return all;
+            }
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        /// <summary>
+        /// Raises the event that the form's window manager would raise, for a form that fills
+        /// itself in on activation.
+        /// </summary>
+        public static void Activate(Form form)
+        {
+            typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+        }
+
+        private static bool serving;
+
+        private static void serveDialogs()
+        {
+            if (serving)
+            {
+                return;
+            }
+            serving = true;
+            try
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Visible)
+                    {
+                        continue;
+                    }
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        lock (Messages)
+                        {
+                            Messages.Add(form.Text + ": " + (text != null ? text.GetValue(form) : ""));
+                        }
+                        form.Close();
+                        continue;
+                    }
+                    Action<Form> handler = null;
+                    lock (handlers)
+                    {
+                        int i = handlers.FindIndex(h => h.Key == form.Text);
+                        if (i >= 0)
+                        {
+                            handler = handlers[i].Value;
+                            handlers.RemoveAt(i);
+                        }
+                    }
+                    if (handler != null)
+                    {
+                        handler(form);
+                    }
+                }
+            }
+            finally
+            {
+                serving = false;
+            }
+        }
+    }
+}
