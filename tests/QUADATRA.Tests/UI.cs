@@ -107,16 +107,12 @@ namespace QUADATRA.Tests
             typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
         }
 
-        private static bool serving;
-
+        /// <summary>
+        /// Handlers run from the message loop, not from the tick, so a dialog they open gets
+        /// served too.
+        /// </summary>
         private static void serveDialogs()
         {
-            if (serving)
-            {
-                return;
-            }
-            serving = true;
-            try
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
@@ -146,14 +142,32 @@ namespace QUADATRA.Tests
                     }
                     if (handler != null)
                     {
-                        handler(form);
+                        invoker.BeginInvoke(handler, form);
                     }
                 }
             }
-            finally
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Waits, serving dialogs, until the condition holds on the GUI thread.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition, int timeoutMs = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end)
             {
-                serving = false;
+                if (Get(condition))
+                {
+                    return true;
+                }
+                Thread.Sleep(100);
             }
+            return false;
         }
     }
 }

@@ -1,0 +1,92 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QUADATRA.Tests
+{
+    /// <summary>
+    /// The unit's stand-in, started as its own process, and the program connected to it over
+    /// WIFI from its start-up dialog, as a user connects it.
+    /// </summary>
+    public class Unit : IDisposable
+    {
+        public readonly Process Process;
+        public readonly int Port;
+        public readonly mainForm Main;
+
+        public Unit()
+        {
+            // the program takes ports up to 32767
+            Port = 20000 + System.Diagnostics.Process.GetCurrentProcess().Id % 12000;
+            string configuration = new DirectoryInfo(Environment.CurrentDirectory).Parent.Name;
+            string exe = Path.GetFullPath(Path.Combine(Environment.CurrentDirectory, "../../../../../stubs/UnitStandIn/bin", configuration, "net48/UnitStandIn.exe"));
+            Process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            Assert.Contains("listening", Process.StandardOutput.ReadLine());
+            Main = Start("WIFI", Port.ToString());
+            Assert.Contains("initialized successfully", UI.TakeMessages());
+        }
+
+        /// <summary>
+        /// Starts the program and answers its "Communication port" dialog with the entry that
+        /// contains choice; for WIFI, the address dialog gets 127.0.0.1 and the port.
+        /// </summary>
+        public static mainForm Start(string choice, string port)
+        {
+            UI.When("Communication port", dialog => Connect(dialog, choice, port));
+            return UI.Get(() => new mainForm());
+        }
+
+        public static void Connect(Form dialog, string choice, string port)
+        {
+            UI.Activate(dialog);
+            if (choice == "WIFI")
+            {
+                UI.When("WifiIPAddressForm", address =>
+                {
+                    UI.Find<TextBox>(address, "ipAddresTX").Text = "127.0.0.1";
+                    UI.Find<TextBox>(address, "portTX").Text = port;
+                    UI.Find<Button>(address, "applyBT").PerformClick();
+                });
+            }
+            ComboBox ports = UI.Find<ComboBox>(dialog, "portSelectComboBox");
+            ports.SelectedItem = ports.Items.Cast<string>().First(p => p.Contains(choice));
+            UI.Find<Button>(dialog, "oKButton").PerformClick();
+        }
+
+        public void Click(string toolStripButton)
+        {
+            UI.Run(() =>
+            {
+                // what a mouse click on a toolbar button raises
+                ToolStripItem item = UI.Field<ToolStripItem>(Main, toolStripButton);
+                typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
+            });
+        }
+
+        public string Text(string control)
+        {
+            return UI.Get(() => UI.Find<Control>(Main, control).Text);
+        }
+
+        public void Dispose()
+        {
+            UI.Run(() => Main.Close());
+            Process.Kill();
+        }
+    }
+
+    [CollectionDefinition("unit")]
+    public class UnitCollection : ICollectionFixture<Unit>
+    {
+    }
+}
