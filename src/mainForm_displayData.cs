@@ -41,10 +41,12 @@ namespace QUADATRA
             UInt64 sd_status = ConstDefinition.mask_BIT23_SD_NOT_READY;
 
 
-            // The loop has no exit. Control updates in it are written directly, so this method
-            // must run on the thread that owns these controls.
+            // The loop has no exit. Control updates in it are written directly, so each pass
+            // runs on the thread that owns these controls.
             while (true)
             {
+                if (IsHandleCreated) Invoke((MethodInvoker)delegate
+                {
 
                 // code for streaming
 
@@ -1527,6 +1529,7 @@ namespace QUADATRA
                 }
 
                 batteryChangeRB.ForeColor = batteryChangeRB.Checked ? Color.Red : Color.Black;
+                });
                 Thread.Sleep(ConstDefinition.TWO_HUNDRED_FIFTY_MSEC);
             } // end of while(true)
 

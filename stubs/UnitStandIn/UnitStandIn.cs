@@ -215,6 +215,8 @@ namespace QUADATRA.StandIn
             int size = Marshal.SizeOf(typeof(HeaderStruct));
             byte[] bytes = new byte[size];
             IntPtr p = Marshal.AllocHGlobal(size);
+            // a char array is marshalled as text up to its first NUL: the rest stays as it was
+            Marshal.Copy(bytes, 0, p, size);
             Marshal.StructureToPtr(header, p, false);
             Marshal.Copy(p, bytes, 0, size);
             Marshal.FreeHGlobal(p);

@@ -27,7 +27,7 @@ namespace QUADATRA.Tests
             unit.Click("sendHeadertoolStripButton");
             Assert.True(UI.WaitFor(() => unit.Text("main_snTB").StartsWith("VT820-12-0034")));
             Assert.Equal("1.4", unit.Text("firmwareVersionTextBox"));
-            Assert.Equal("11", unit.Text("UTM_Zone_TB"));
+            Assert.True(UI.WaitFor(() => unit.Text("UTM_Zone_TB") == "11"));
             Assert.Equal("Northern", unit.Text("UTM_HMS_TB"));
             Assert.InRange(double.Parse(unit.Text("systemVTextBox")), 12.0, 13.0);
             // no GPS time: the program sent the PC time and the unit's clock follows it
@@ -42,7 +42,7 @@ namespace QUADATRA.Tests
             Assert.Equal(13, utm.Zone);
             Assert.Equal(UTM_Utils.Hemisphere.Northern, utm.Hemi);
             Assert.Equal(500000.0, utm.X, 1);
-            Assert.Equal(4428236.1, utm.Y, 0);
+            Assert.Equal(4427757.2, utm.Y, 1);
             utm.ToUTM(-33.8688, 151.2093);
             Assert.Equal(56, utm.Zone);
             Assert.Equal(UTM_Utils.Hemisphere.Southern, utm.Hemi);

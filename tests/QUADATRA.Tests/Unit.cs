@@ -42,7 +42,12 @@ namespace QUADATRA.Tests
         public static mainForm Start(string choice, string port)
         {
             UI.When("Communication port", dialog => Connect(dialog, choice, port));
-            return UI.Get(() => new mainForm());
+            return UI.Get(() =>
+            {
+                mainForm main = new mainForm();
+                main.Show();    // as Application.Run(main) shows it
+                return main;
+            });
         }
 
         public static void Connect(Form dialog, string choice, string port)
