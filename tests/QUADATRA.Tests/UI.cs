@@ -148,6 +148,22 @@ namespace QUADATRA.Tests
             }
         }
 
+        /// <summary>
+        /// Brings the button's tab page to the front, as a user does, and clicks it.
+        /// </summary>
+        public static void Press(Control parent, string name)
+        {
+            Button button = Find<Button>(parent, name);
+            for (Control c = button; c.Parent != null; c = c.Parent)
+            {
+                if (c is TabPage)
+                {
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                }
+            }
+            button.PerformClick();
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);

@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QUADATRA.Tests
+{
+    [Collection("unit")]
+    public class AcquisitionTests
+    {
+        private readonly Unit unit;
+
+        public AcquisitionTests(Unit unit)
+        {
+            this.unit = unit;
+        }
+
+        /// <summary>
+        /// Reads a saved file packet by packet: each starts with KMSH or KMSD, carries its length
+        /// and sums to the checksum.
+        /// </summary>
+        private static int[] packetsIn(string path)
+        {
+            byte[] data = File.ReadAllBytes(path);
+            int headers = 0, packets = 0, at = 0;
+            while (at < data.Length)
+            {
+                Assert.Equal("KMS", System.Text.Encoding.ASCII.GetString(data, at, 3));
+                int length = data[at + 4] << 8 | data[at + 5];
+                Assert.Equal(ConstDefinition.CHECKSUM, (byte)data.Skip(at).Take(length).Sum(b => b));
+                headers += data[at + 3] == 'H' ? 1 : 0;
+                packets++;
+                at += length;
+            }
+            return new[] { headers, packets };
+        }
+
+        [Fact]
+        public void StreamingFeedsTheScopeAndSavesThePackets()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "quadatra-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            UI.When("Save As", dialog => dialog.Close());
+            UI.Run(() =>
+            {
+                UI.Find<TextBox>(unit.Main, "fileSizeTextBox").Text = "100";
+                UI.Press(unit.Main, "filePathButton");
+            });
+            Assert.Equal("500", unit.Text("fileSizeTextBox"));          // clamped to 500 KB
+            Assert.Equal(500 * 1024, unit.Main.commandHandler.fileByteSize);
+            UI.Run(() =>
+            {
+                unit.Main.commandHandler.createNewFile(Path.Combine(dir, "run"));
+                UI.Find<CheckBox>(unit.Main, "enPCfileSavingCheckbox").Checked = true;
+            });
+
+            unit.Click("StreammingOntoolStripButton");
+            Assert.True(UI.WaitFor(() => unit.Main.dataBufferFillIndex[0] > 1500, 20000));
+            double[] ch1 = unit.Main.dataBuffer[0].Take(1500).ToArray();
+            // the stand-in's channel 1: 120 mV offset and a 400 mV, 1 Hz sine
+            Assert.InRange(ch1.Max(), 500, 540);
+            Assert.InRange(ch1.Min(), -300, -260);
+            unit.Click("StreammingOfftoolStripButton");
+            Assert.False(unit.Main.commandHandler.acquisition);
+
+            int[] first = packetsIn(Path.Combine(dir, "run_1.binary"));
+            Assert.True(first[0] >= 1 && first[1] > first[0]);
+
+            // the next start opens the next file, which rolls over at the file size
+            unit.Main.commandHandler.fileByteSize = 20000;
+            unit.Click("StreammingOntoolStripButton");
+            Assert.True(UI.WaitFor(() => File.Exists(Path.Combine(dir, "run_3.binary")), 20000));
+            unit.Click("StreammingOfftoolStripButton");
+            Assert.True(new FileInfo(Path.Combine(dir, "run_2.binary")).Length >= 20000);
+            packetsIn(Path.Combine(dir, "run_2.binary"));
+            UI.Run(() => UI.Find<CheckBox>(unit.Main, "enPCfileSavingCheckbox").Checked = false);
+            UI.TakeMessages();
+        }
+
+        [Fact]
+        public void StartAndStopAcquisitionLockAndUnlockTheSetup()
+        {
+            unit.Click("acqtoolStripButton");
+            Assert.False(UI.Get(() => UI.Find<Button>(unit.Main, "chSettingButton").Enabled));
+            Assert.True(UI.WaitFor(() => UI.Find<RadioButton>(unit.Main, "acquONradioButton").Checked, 15000));
+            unit.Click("stopACQtoolStripButton");
+            Assert.True(UI.Get(() => UI.Find<Button>(unit.Main, "chSettingButton").Enabled));
+            Assert.False(unit.Main.commandHandler.acquisition);
+            UI.TakeMessages();
+        }
+    }
+}
