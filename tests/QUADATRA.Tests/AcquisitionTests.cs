@@ -55,9 +55,11 @@ namespace QUADATRA.Tests
                 UI.Find<CheckBox>(unit.Main, "enPCfileSavingCheckbox").Checked = true;
             });
 
+            int size = unit.Main.sizeofDataBuffer;
+            int start = unit.Main.dataBufferFillIndex[0];
             unit.Click("StreammingOntoolStripButton");
-            Assert.True(UI.WaitFor(() => unit.Main.dataBufferFillIndex[0] > 1500, 20000));
-            double[] ch1 = unit.Main.dataBuffer[0].Take(1500).ToArray();
+            Assert.True(UI.WaitFor(() => (unit.Main.dataBufferFillIndex[0] - start + size) % size > 1500, 20000));
+            double[] ch1 = Enumerable.Range(start, 1500).Select(i => unit.Main.dataBuffer[0][i % size]).ToArray();
             // the stand-in's channel 1: 120 mV offset and a 400 mV, 1 Hz sine
             Assert.InRange(ch1.Max(), 500, 540);
             Assert.InRange(ch1.Min(), -300, -260);

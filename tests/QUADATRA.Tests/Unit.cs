@@ -83,6 +83,32 @@ namespace QUADATRA.Tests
             return UI.Get(() => UI.Find<Control>(Main, control).Text);
         }
 
+        private string savedRun;
+
+        /// <summary>
+        /// A file the program saved from about two seconds of streaming (made once).
+        /// </summary>
+        public string SavedRun()
+        {
+            if (savedRun == null)
+            {
+                string dir = Path.Combine(Path.GetTempPath(), "quadatra-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                UI.Run(() =>
+                {
+                    Main.commandHandler.fileByteSize = 10000000;
+                    Main.commandHandler.createNewFile(Path.Combine(dir, "saved"));
+                    UI.Find<CheckBox>(Main, "enPCfileSavingCheckbox").Checked = true;
+                });
+                Click("StreammingOntoolStripButton");
+                System.Threading.Thread.Sleep(2500);
+                Click("StreammingOfftoolStripButton");
+                UI.Run(() => UI.Find<CheckBox>(Main, "enPCfileSavingCheckbox").Checked = false);
+                savedRun = Path.Combine(dir, "saved_1.binary");
+            }
+            return savedRun;
+        }
+
         public void Dispose()
         {
             UI.Run(() => Main.Close());

@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QUADATRA.Tests
+{
+    [Collection("unit")]
+    public class FileToolTests
+    {
+        private readonly Unit unit;
+
+        public FileToolTests(Unit unit)
+        {
+            this.unit = unit;
+        }
+
+        [Fact]
+        public void MergeConcatenatesTheChosenFiles()
+        {
+            string saved = unit.SavedRun();
+            string merged = saved + ".merged";
+            MergeBinFilesForm form = unit.Main.mergeBinFilesForm;
+            UI.Run(() =>
+            {
+                form.Show();
+                form.fileNames = new[] { saved, saved };
+                UI.Field<SaveFileDialog>(form, "saveFileDialog1").FileName = merged;
+                UI.Press(form, "button2");
+                form.Hide();
+            });
+            byte[] one = File.ReadAllBytes(saved);
+            Assert.Equal(one.Concat(one).ToArray(), File.ReadAllBytes(merged));
+            Assert.Contains("mergered into one binary file successfully", UI.TakeMessages());
+        }
+
+        [Fact]
+        public void BinaryToAsciiWritesHeaderLinesAndSamples()
+        {
+            string saved = unit.SavedRun();
+            string text = saved + ".txt";
+            BinToASCIIForm form = unit.Main.binToASCIIForm;
+            UI.Run(() =>
+            {
+                form.Show();
+                UI.Find<TextBox>(form, "inputTextBox").Text = saved;
+                UI.Find<TextBox>(form, "outputTextBox").Text = text;
+                UI.Press(form, "convertBT");
+            });
+            string[] lines = File.ReadAllLines(text);
+            Assert.Contains(lines, l => l.StartsWith("% VALVATRO SN: VT820-12-0034"));
+            string[] samples = lines.Where(l => !l.StartsWith("%")).ToArray();
+            Assert.True(samples.Length > 1000);
+            // one column per enabled channel: the stand-in's default is channels 1-5
+            Assert.Equal(6, samples[0].Split('\t').Length);
+            Assert.EndsWith(samples.Length + " samples converted to " + text, UI.Get(() => UI.Find<Label>(form, "resultLabel").Text));
+
+            // a file that is not a saved binary file is refused
+            File.WriteAllText(text, "not binary data");
+            UI.Run(() =>
+            {
+                UI.Find<TextBox>(form, "inputTextBox").Text = text;
+                UI.Press(form, "convertBT");
+                form.Hide();
+            });
+            Assert.Contains("not a binary data file", UI.TakeMessages());
+        }
+
+        [Fact]
+        public void DataProcessingRunsTheProcessorWithTheNotchSetting()
+        {
+            string saved = unit.SavedRun();
+            string result = saved + ".mt.txt";
+            File.Delete(result);
+            MTProcessingForm form = unit.Main.mTProcessingForm;
+            UI.Run(() =>
+            {
+                form.Show();
+                form.fileNames = new[] { saved };
+                form.mtOptionForm.notchFilterEnabled = true;
+                form.mtOptionForm.notchFilterFrequency = 50;
+                UI.Press(form, "processBT");
+            });
+            Assert.True(UI.WaitFor(() => UI.Find<Label>(form, "statusLabel").Text == "Processing finished.", 20000));
+            UI.Run(() => form.Hide());
+            string[] lines = File.ReadAllLines(result);
+            Assert.Contains("notch 50 Hz", lines[0]);
+            Assert.Equal(5, lines.Count(l => !l.StartsWith("%")));
+        }
+    }
+}
