@@ -47,6 +47,8 @@ namespace QUADATRA
 			licenseGenForm = new LicenseGenForm();
 			qkHelpForm = new QkHelpForm();
 			gpsMonitoringForm = new GPSMonitoringForm(this);
+			gpsMonitoringForm.gpsInternalMI.Click += gpsInternalMI_Click;
+			gpsMonitoringForm.gpsExtMI.Click += gpsExtMI_Click;
 			gutmConverter = new UTM_Utils.GeoUTMConverter();
 			powerManagementForm = new PowerManagmentForm(this);
 			fgForm = new FGForm(this);

@@ -146,8 +146,7 @@ namespace QUADATRA.StandIn
             h.GPS_sync_clk = "100.0000".ToCharArray();
             h.unused_bytes = new char[168];
             h.status = ConstDefinition.mask_BIT2_POS_SYNC | ConstDefinition.mask_BIT3_3D_FIXED
-                | ConstDefinition.mask_BIT39_SD_MOUNTED_SUCCESS | ConstDefinition.mask_BIT54_INDICATION_FG_CONNECTED
-                | ConstDefinition.mask_BIT8_LED;
+                | ConstDefinition.mask_BIT39_SD_MOUNTED_SUCCESS | ConstDefinition.mask_BIT54_INDICATION_FG_CONNECTED;
         }
 
         private static char[] text(string s, int size)
@@ -544,7 +543,7 @@ namespace QUADATRA.StandIn
                     lock (stateLock) h.user_comments = text(Encoding.ASCII.GetString(r, 1, 128), 128);
                     return ack(r[0]);
 
-                case ToolCommand.TURN_LEDS_ON_OFF:
+                case ToolCommand.TURN_LEDS_ON_OFF:      // 1 turns the LEDs off
                     lock (stateLock) setBit(ConstDefinition.mask_BIT8_LED, r[1] != 0);
                     return ack(r[0]);
 
@@ -560,7 +559,7 @@ namespace QUADATRA.StandIn
                     return ack(r[0]);
 
                 case ToolCommand.DISABLE_ENABLE_GPS_PWR:
-                    lock (stateLock) setBit(ConstDefinition.mask_BIT46_GPS_POWER_OFF_MSG, r[1] == 0);
+                    lock (stateLock) setBit(ConstDefinition.mask_BIT46_GPS_POWER_OFF_MSG, r[1] != 0);
                     return ack(r[0]);
 
                 case ToolCommand.DISABLE_ENABLE_OCCO_PWR:
@@ -568,18 +567,36 @@ namespace QUADATRA.StandIn
                     return ack(r[0]);
 
                 case ToolCommand.DISABLE_ENABLE_12V_PWR:
-                    lock (stateLock) setBit(1UL << 48, r[1] == 0);
+                    lock (stateLock) setBit(1UL << 48, r[1] != 0);
                     return ack(r[0]);
 
                 case ToolCommand.TURN_OFF_ON_WIFI:
-                    lock (stateLock) setBit(ConstDefinition.mask_BIT62_WIFI_POWER_OFF_MSG, r[1] == 0);
+                    lock (stateLock) setBit(ConstDefinition.mask_BIT62_WIFI_POWER_OFF_MSG, r[1] != 0);
                     return ack(r[0]);
 
                 case ToolCommand.TURN_OFF_ON_WI232:
-                    lock (stateLock) setBit(ConstDefinition.mask_BIT63_WL_RS232_POWER_OFF_MSG, r[1] == 0);
+                    lock (stateLock) setBit(ConstDefinition.mask_BIT63_WL_RS232_POWER_OFF_MSG, r[1] != 0);
                     return ack(r[0]);
 
                 case ToolCommand.TURN_OFF_ON_WI232_WIFI_POWER_SAVING_MODE:
+                case ToolCommand.START_STOP_GPS_SIG_MONITORING:
+                    return ack(r[0]);
+
+                case ToolCommand.GAIN_CALIBRATION:
+                    Thread.Sleep(300);
+                    lock (stateLock) h.ch_gain_cal_table = text(gainTable(), 144);
+                    return ack(r[0]);
+
+                case ToolCommand.FG_XYZ_COMPENSATION:
+                    lock (stateLock)
+                    {
+                        // the compensation DAs that take off the static field, or none
+                        double[] earth = { 18000, 2500, 52000 };
+                        ushort[] da = new ushort[3];
+                        for (int k = 0; k < 3; k++)
+                            da[k] = (ushort)(r[1] != 0 ? Math.Max(0, Math.Min(65535, 32767 + Math.Round(earth[k] / ConstDefinition.FG_DA_nT_coef_default))) : 32767);
+                        h.FG_compensation_DA_X = da[0]; h.FG_compensation_DA_Y = da[1]; h.FG_compensation_DA_Z = da[2];
+                    }
                     return ack(r[0]);
 
                 case ToolCommand.SWITCH_WI232_WIFI:
@@ -709,6 +726,24 @@ namespace QUADATRA.StandIn
             double[] earth = { 18000, 2500, 52000 };
             ushort[] da = { h.FG_compensation_DA_X, h.FG_compensation_DA_Y, h.FG_compensation_DA_Z };
             return earth[k] - ConstDefinition.FG_DA_nT_coef_default * (da[k] - 32767) + 5 * Math.Sin(2 * Math.PI * 0.5 * t + k);
+        }
+
+        private static readonly double[] gainError = { 0.0012, -0.0008, 0.0005, -0.0015, 0.0009, -0.0003 };
+
+        /// <summary>
+        /// The measured second-stage gains of each channel, 24 characters a channel.
+        /// </summary>
+        private string gainTable()
+        {
+            StringBuilder sb = new StringBuilder();
+            for (int ch = 0; ch < 6; ch++)
+            {
+                string row = "";
+                foreach (int g in stage2Gain)
+                    row += (g * (1 + gainError[ch] * (1 + g / 62.0))).ToString(g < 10 ? "F3" : "F2") + " ";
+                sb.Append(row.PadRight(24).Substring(0, 24));
+            }
+            return sb.ToString();
         }
 
         private bool autoOffset(bool setGain, int cycles)

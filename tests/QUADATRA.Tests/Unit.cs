@@ -78,6 +78,20 @@ namespace QUADATRA.Tests
             });
         }
 
+        public void Menu(string menuItem)
+        {
+            UI.Run(() => UI.Field<ToolStripItem>(Main, menuItem).PerformClick());
+        }
+
+        /// <summary>
+        /// Get header on the toolbar, then the header the program read.
+        /// </summary>
+        public HeaderStruct Header()
+        {
+            Click("sendHeadertoolStripButton");
+            return Main.commandHandler.theHeader;
+        }
+
         public string Text(string control)
         {
             return UI.Get(() => UI.Find<Control>(Main, control).Text);
