@@ -172,6 +172,7 @@ namespace QUADATRA
 
         private void AcqSettingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Modal) return;  // a closed dialog is kept; hiding one leaves the main window disabled under Mono
             // Hiding instead of closing keeps this instance and its public settings fields for the
             // next time it is shown.
             e.Cancel = true; // this cancel the close event.

@@ -30,13 +30,12 @@ namespace QUADATRA
             adZTB = UnitDialog.field(this, "adZTB", "AD Z", 330, 180);
             UnitDialog.button(this, "readBT", "Read", 12, 215, readBT_Click);
             UnitDialog.button(this, "compensateBT", "Compensate", 162, 215, compensateBT_Click);
-            UnitDialog.button(this, "closeBT", "Close", 482, 215, (s, e) => Hide());
+            UnitDialog.button(this, "closeBT", "Close", 482, 215, (s, e) => Close());
             ClientSize = new System.Drawing.Size(640, 255);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             Name = "FGForm";
             Text = "Fluxgate information";
             Shown += (s, e) => showHeader();
-            FormClosing += (s, e) => { e.Cancel = true; Hide(); };
         }
 
         private void readBT_Click(object sender, EventArgs e)

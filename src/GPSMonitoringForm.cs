@@ -43,7 +43,7 @@ namespace QUADATRA
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             Name = "GPSMonitoringForm";
             Text = "GPS monitoring";
-            FormClosing += (s, e) => { monitor(false); e.Cancel = true; Hide(); };
+            FormClosing += (s, e) => monitor(false);
         }
 
         private void monitor(bool start)

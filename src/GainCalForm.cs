@@ -21,13 +21,12 @@ namespace QUADATRA
                 channelTB[ch].Width = 200;
             }
             UnitDialog.button(this, "calibrateBT", "Calibrate", 12, 185, calibrateBT_Click);
-            UnitDialog.button(this, "closeBT", "Close", 222, 185, (s, e) => Hide());
+            UnitDialog.button(this, "closeBT", "Close", 222, 185, (s, e) => Close());
             ClientSize = new System.Drawing.Size(380, 225);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             Name = "GainCalForm";
             Text = "Gain verification";
             Shown += (s, e) => showTable();
-            FormClosing += (s, e) => { e.Cancel = true; Hide(); };
         }
 
         private void calibrateBT_Click(object sender, EventArgs e)

@@ -43,6 +43,7 @@ namespace QUADATRA
 
         private void JoinWifiForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Modal) return;  // a closed dialog is kept; hiding one leaves the main window disabled under Mono
             // Closing only hides the form so the same instance and its child dialogs can be shown
             // again.
             this.Hide();
@@ -74,7 +75,7 @@ namespace QUADATRA
 
         private void CloseBT_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
         }
 
         private bool send_wifi_command(string command_string, int timeout_mS, bool display_message)

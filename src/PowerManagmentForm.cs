@@ -24,13 +24,12 @@ namespace QUADATRA
             wi232CB = power("wi232CB", "WI232 wireless power", 124, ToolCommand.TURN_OFF_ON_WI232, true);
             savingCB = power("savingCB", "WI232/WIFI power saving mode", 152, ToolCommand.TURN_OFF_ON_WI232_WIFI_POWER_SAVING_MODE, false);
             UnitDialog.button(this, "unitOffBT", "Turn unit OFF", 12, 190, unitOffBT_Click);
-            UnitDialog.button(this, "closeBT", "Close", 172, 190, (s, e) => Hide());
+            UnitDialog.button(this, "closeBT", "Close", 172, 190, (s, e) => Close());
             ClientSize = new System.Drawing.Size(330, 230);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             Name = "PowerManagmentForm";
             Text = "Power management";
             Shown += (s, e) => showStatus();
-            FormClosing += (s, e) => { e.Cancel = true; Hide(); };
         }
 
         private CheckBox power(string name, string text, int y, ToolCommand command, bool oneIsOff)

@@ -300,7 +300,7 @@ namespace QUADATRA
                 mySerialPort.Open();
                 // Discards bytes already waiting in the driver so the first reply is not mixed
                 // with stale data.
-                mySerialPort.ReadExisting();
+                mySerialPort.DiscardInBuffer();
 
                 // Only a successful open makes the selected link the active one.
                 whichConnectionActivated = whichConnectionSelected;

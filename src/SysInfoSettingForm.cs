@@ -62,6 +62,7 @@ namespace QUADATRA
 
         private void SysInfoSettingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Modal) return;  // a closed dialog is kept; hiding one leaves the main window disabled under Mono
             // Closing only hides the form, so this instance and its control values stay alive for
             // the next time it is shown. closeBT_Click goes through this same path.
             e.Cancel = true;

@@ -29,12 +29,11 @@ namespace QUADATRA
             Controls.Add(commandTB);
             Controls.Add(replyRTB);
             AcceptButton = UnitDialog.button(this, "sendBT", "Send", 360, 9, sendBT_Click);
-            UnitDialog.button(this, "closeBT", "Close", 360, 255, (s, e) => Hide());
+            UnitDialog.button(this, "closeBT", "Close", 360, 255, (s, e) => Close());
             ClientSize = new System.Drawing.Size(515, 295);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             Name = "WifiCommandWindow";
             Text = "Advanced WIFI command";
-            FormClosing += (s, e) => { e.Cancel = true; Hide(); };
         }
 
         private void sendBT_Click(object sender, EventArgs e)

@@ -121,9 +121,9 @@ namespace QUADATRA
 
         private void closeBT_Click(object sender, EventArgs e)
         {
-            // Hides rather than closes, so the same instance and its typed values can be shown
+            // A closed dialog is kept, so the same instance and its typed values can be shown
             // again.
-            this.Hide();
+            this.Close();
         }
 
         private void applyBT_Click(object sender, EventArgs e)
@@ -134,7 +134,7 @@ namespace QUADATRA
             // Port goes as raw text; on failure the dialog stays open for another try.
             if( mainForm.commandHandler.setupEthernetConnection(ipAddresTX.Text, portTX.Text))
             {
-                this.Hide();
+                this.Close();
             }
             Cursor = Cursors.Default;
 

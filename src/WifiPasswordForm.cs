@@ -27,20 +27,19 @@ namespace QUADATRA
             Controls.Add(label);
             Controls.Add(keyTB);
             Button okBT = UnitDialog.button(this, "okBT", "OK", 12, 50, okBT_Click);
-            Button cancelBT = UnitDialog.button(this, "cancelBT", "Cancel", 170, 50, (s, e) => Hide());
+            Button cancelBT = UnitDialog.button(this, "cancelBT", "Cancel", 170, 50, (s, e) => Close());
             AcceptButton = okBT;
             ClientSize = new System.Drawing.Size(330, 90);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             Name = "WifiPasswordForm";
             Text = "WIFI security key";
-            FormClosing += (s, e) => { e.Cancel = true; Hide(); };
         }
 
         private void okBT_Click(object sender, EventArgs e)
         {
             joinWifiForm.securityKey = keyTB.Text;
             keyTB.Text = "";
-            Hide();
+            Close();
         }
     }
 }

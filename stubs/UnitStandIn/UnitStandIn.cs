@@ -9,6 +9,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -38,6 +39,7 @@ namespace QUADATRA.StandIn
             if (pty)
             {
                 Pty terminal = new Pty();
+                unit.Adapter = new WirelessAdapter();
                 Console.WriteLine("unit stand-in serial port " + terminal.Name);
                 new Thread(() => { while (true) unit.Serve(terminal.Stream, true); }) { IsBackground = true }.Start();
             }
@@ -344,6 +346,10 @@ namespace QUADATRA.StandIn
                 while (true)
                 {
                     int code = readByte(s);
+                    lock (sendLock)
+                    {
+                        link = s;   // answers go back on the link the request came on
+                    }
                     if (serial && code == 0xFF && Adapter != null)
                     {
                         Adapter.Frame(s, this);
@@ -396,6 +402,11 @@ namespace QUADATRA.StandIn
                     link = null;
                 }
             }
+        }
+
+        public void Reply(byte[] bytes)
+        {
+            send(bytes);
         }
 
         private void send(byte[] bytes)
@@ -1024,26 +1035,135 @@ namespace QUADATRA.StandIn
     }
 
     /// <summary>
-    /// The wireless adapter's own register frames on the serial link.
+    /// The wireless adapter's own register frames on the serial link: FF, a length, then the
+    /// command, a byte above 127 sent as FE and the byte less 128. A one-byte command comes as
+    /// FE and the byte unchanged and reads a register (code less 75): reply 06, code, value. A
+    /// two-byte command writes the register (a code of 75 or more stands for code less 75):
+    /// reply 06.
     /// </summary>
     public class WirelessAdapter
     {
+        public readonly byte[] Registers = new byte[64];
+
+        public WirelessAdapter()
+        {
+            Registers[21] = 0x01; Registers[22] = 0x00;     // host address 0x0100
+            Registers[25] = 0xFF; Registers[26] = 0xFF;     // host address mask
+            Registers[17] = 0x12; Registers[18] = 0x34;     // destination: the unit
+        }
+
         public void Frame(Stream s, Unit unit)
         {
+            int length = s.ReadByte();
+            byte[] payload = new byte[length];
+            for (int i = 0; i < length; i++)
+                payload[i] = (byte)s.ReadByte();
+            List<byte> command = new List<byte>();
+            if (length == 2 && payload[0] == 0xFE)
+            {
+                command.Add(payload[1]);
+            }
+            else
+            {
+                for (int i = 0; i < length; i++)
+                    command.Add(payload[i] == 0xFE && i + 1 < length ? (byte)(payload[++i] | 0x80) : payload[i]);
+            }
+            int register = command[0] >= 75 ? command[0] - 75 : command[0];
+            if (register >= Registers.Length)
+                return;
+            if (command.Count == 1)
+            {
+                unit.Reply(new byte[] { 6, command[0], Registers[register] });
+            }
+            else
+            {
+                Registers[register] = command[1];
+                unit.Reply(new byte[] { 6 });
+            }
         }
     }
 
     /// <summary>
-    /// A pseudo-terminal in raw mode: the stand-in keeps the master, the program opens Name.
+    /// A pseudo-terminal in raw mode: the stand-in keeps the master (and a slave descriptor, so
+    /// the master stays readable while the program has the port closed); the program opens Name.
     /// </summary>
     public class Pty
     {
         public string Name;
         public Stream Stream;
 
+        [DllImport("libc", SetLastError = true)] private static extern int posix_openpt(int flags);
+        [DllImport("libc", SetLastError = true)] private static extern int grantpt(int fd);
+        [DllImport("libc", SetLastError = true)] private static extern int unlockpt(int fd);
+        [DllImport("libc", SetLastError = true)] private static extern IntPtr ptsname(int fd);
+        [DllImport("libc", SetLastError = true)] private static extern int open(string path, int flags);
+        [DllImport("libc", SetLastError = true)] private static extern int tcgetattr(int fd, byte[] termios);
+        [DllImport("libc", SetLastError = true)] private static extern int tcsetattr(int fd, int action, byte[] termios);
+        [DllImport("libc")] private static extern void cfmakeraw(byte[] termios);
+
+        private const int O_RDWR = 2, O_NOCTTY = 0x100;
+
         public Pty()
         {
-            throw new NotSupportedException("no pseudo-terminal yet");
+            int master = posix_openpt(O_RDWR | O_NOCTTY);
+            if (master < 0 || grantpt(master) != 0 || unlockpt(master) != 0)
+                throw new IOException("no pseudo-terminal");
+            Name = Marshal.PtrToStringAnsi(ptsname(master));
+            int slave = open(Name, O_RDWR | O_NOCTTY);
+            byte[] termios = new byte[128];
+            tcgetattr(slave, termios);
+            cfmakeraw(termios);
+            tcsetattr(slave, 0, termios);
+            Stream = new FdStream(master);
+        }
+
+        [DllImport("libc", SetLastError = true)] private static extern IntPtr read(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc", SetLastError = true)] private static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
+
+        /// <summary>
+        /// Reads and writes a descriptor with the C library (Mono's FileStream takes no
+        /// terminal).
+        /// </summary>
+        private class FdStream : Stream
+        {
+            private readonly int fd;
+
+            public FdStream(int fd)
+            {
+                this.fd = fd;
+            }
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                byte[] chunk = new byte[count];
+                int n = (int)read(fd, chunk, (IntPtr)count);
+                if (n <= 0)
+                    return 0;
+                Array.Copy(chunk, 0, buffer, offset, n);
+                return n;
+            }
+
+            public override void Write(byte[] buffer, int offset, int count)
+            {
+                byte[] chunk = new byte[count];
+                Array.Copy(buffer, offset, chunk, 0, count);
+                for (int done = 0; done < count; )
+                {
+                    int n = (int)write(fd, done == 0 ? chunk : chunk.Skip(done).ToArray(), (IntPtr)(count - done));
+                    if (n <= 0)
+                        throw new IOException("write failed");
+                    done += n;
+                }
+            }
+
+            public override void Flush() { }
+            public override bool CanRead { get { return true; } }
+            public override bool CanWrite { get { return true; } }
+            public override bool CanSeek { get { return false; } }
+            public override long Length { get { throw new NotSupportedException(); } }
+            public override long Position { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+            public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
+            public override void SetLength(long value) { throw new NotSupportedException(); }
         }
     }
 }

@@ -18,21 +18,40 @@ namespace QUADATRA.Tests
         public readonly Process Process;
         public readonly int Port;
         public readonly mainForm Main;
+        public readonly string SerialPort;
 
-        public Unit()
+        public Unit() : this(false)
+        {
+        }
+
+        /// <summary>
+        /// With serial, the stand-in also serves a pseudo-terminal, which the port list offers
+        /// as the unit's USB port and as the wireless adapter; the program connects on its USB
+        /// entry.
+        /// </summary>
+        protected Unit(bool serial)
         {
             // the program takes ports up to 32767
             Port = 20000 + System.Diagnostics.Process.GetCurrentProcess().Id % 12000;
             string configuration = new DirectoryInfo(Environment.CurrentDirectory).Parent.Name;
             string exe = Path.GetFullPath(Path.Combine(Environment.CurrentDirectory, "../../../../../stubs/UnitStandIn/bin", configuration, "net48/UnitStandIn.exe"));
-            Process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port)
+            Process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + (serial ? " --pty" : ""))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });
             Assert.Contains("listening", Process.StandardOutput.ReadLine());
-            Main = Start("WIFI", Port.ToString());
-            Assert.Contains("initialized successfully", UI.TakeMessages());
+            if (serial)
+            {
+                SerialPort = Process.StandardOutput.ReadLine().Split(' ').Last();
+                Environment.SetEnvironmentVariable("WMI_SERIAL_PORTS", SerialPort + "=USB\\VID_10C4&PID_2307\\0;" + SerialPort + "=USB\\VID_10C4&PID_EA60\\0");
+                Main = Start("VALVATRO USB", null);
+            }
+            else
+            {
+                Main = Start("WIFI", Port.ToString());
+            }
+            Assert.Contains("initialized", UI.TakeMessages());
         }
 
         /// <summary>
@@ -128,6 +147,18 @@ namespace QUADATRA.Tests
             UI.Run(() => Main.Close());
             Process.Kill();
         }
+    }
+
+    public class SerialUnit : Unit
+    {
+        public SerialUnit() : base(true)
+        {
+        }
+    }
+
+    [CollectionDefinition("serial")]
+    public class SerialCollection : ICollectionFixture<SerialUnit>
+    {
     }
 
     [CollectionDefinition("unit")]

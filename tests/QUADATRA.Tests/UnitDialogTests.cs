@@ -96,7 +96,7 @@ namespace QUADATRA.Tests
                 UI.Find<TextBox>(form, "sdFileNametextBox").Text = "/line7/site3";
                 UI.Find<TextBox>(form, "sdFileSizetextBox").Text = "23000";
                 UI.Find<Button>(form, "set").PerformClick();
-                form.Hide();
+                UI.Find<Button>(form, "closeBT").PerformClick();
             });
             unit.Menu("acquisitionSettingToolStripMI");
             HeaderStruct h = unit.Main.commandHandler.theHeader;

@@ -1,0 +1,60 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QUADATRA.Tests
+{
+    [Collection("serial")]
+    public class SerialTests
+    {
+        private readonly SerialUnit unit;
+
+        public SerialTests(SerialUnit unit)
+        {
+            this.unit = unit;
+        }
+
+        [Fact]
+        public void UsbPortReadsTheHeaderAndReconnects()
+        {
+            Assert.Equal(1, unit.Main.rs232_Setup_Form.whichConnectionActivated);
+            Assert.Equal(unit.SerialPort, unit.Main.rs232_Setup_Form.portName);
+            Assert.StartsWith("VT820-12-0034", new string(unit.Header().VALVATRO_SN));
+            unit.Click("disconnectStripButton");
+            Assert.Equal(0, unit.Main.rs232_Setup_Form.whichConnectionActivated);
+            unit.Click("ConnectRS232StripButton");
+            Assert.Equal(1, unit.Main.rs232_Setup_Form.whichConnectionActivated);
+            Assert.StartsWith("VT820-12-0034", new string(unit.Header().VALVATRO_SN));
+            Assert.Equal("", UI.TakeMessages());
+        }
+
+        [Fact]
+        public void WirelessAdapterSettingReadsAndSetsTheAdapter()
+        {
+            UI.When("Communication port", dialog => Unit.Connect(dialog, "EVDEVAN300", null));
+            unit.Menu("serialPortToolStripMenuItem");
+            Assert.True(UI.WaitFor(() => !unit.Main.rs232_Setup_Form.Visible));
+            Assert.Equal(2, unit.Main.rs232_Setup_Form.whichConnectionActivated);
+            Assert.Contains("EVDEVAN300 local wireless communication port initialized.", UI.TakeMessages());
+
+            WirelessNetworkForm network = unit.Main.wirelessNetworkForm;
+            evdevan300SetupForm adapter = network.evdevan300setupform;
+            UI.When("Wireless adapter setting", form =>
+            {
+                UI.Find<Button>(form, "readBT").PerformClick();
+                UI.Find<TextBox>(form, "destinationAddressTB").Text = "0ABC";
+                UI.Find<Button>(form, "setBT").PerformClick();
+                form.Close();
+            });
+            UI.Run(() => UI.Field<ToolStripItem>(network, "wirelessAdaptorToolStripMenuItem").PerformClick());
+            Assert.Equal(0x0100, network.hostAddress);
+            Assert.Equal(0x0ABC, network.destinationAddress);
+
+            UI.When("Communication port", dialog => Unit.Connect(dialog, "VALVATRO USB", null));
+            unit.Menu("serialPortToolStripMenuItem");
+            Assert.True(UI.WaitFor(() => !unit.Main.rs232_Setup_Form.Visible));
+            Assert.Equal(1, unit.Main.rs232_Setup_Form.whichConnectionActivated);
+            UI.TakeMessages();
+        }
+    }
+}
