@@ -56,5 +56,24 @@ namespace QUADATRA.Tests
             Assert.Equal(1, unit.Main.rs232_Setup_Form.whichConnectionActivated);
             UI.TakeMessages();
         }
+
+        [Fact]
+        public void LocalWirelessNetworkSearchFindsAndSelectsTheUnit()
+        {
+            WirelessNetworkForm network = unit.Main.wirelessNetworkForm;
+            unit.Menu("wirelessNetworkToolStripMenuItem");
+            UI.Run(() => UI.Press(network, "findNetworkButton"));
+            string[] units = UI.Get(() => UI.Find<ListBox>(network, "wirelessNetworkListBox").Items.Cast<string>().ToArray());
+            Assert.Single(units);
+            Assert.StartsWith("1: VALVATRO SN = VT820-12-0034, Network Addr. = 1234", units[0]);
+            Assert.Contains("1 wireless acquisition unit(s) found.", UI.TakeMessages());
+            UI.Run(() =>
+            {
+                UI.Find<ListBox>(network, "wirelessNetworkListBox").SelectedIndex = 0;
+                UI.Press(network, "SelectWirelessUnitButton");
+                network.Hide();
+            });
+            Assert.Contains("(network ID 0x1234) is established successfully", UI.TakeMessages());
+        }
     }
 }
