@@ -55,5 +55,32 @@ namespace QUADATRA.Tests
             });
             UI.TakeMessages();
         }
+
+        [Fact]
+        public void SequenceFileIsWrittenAndReadBack()
+        {
+            ProcessSetupForm form = unit.Main.processSetupForm;
+            string first = System.IO.Path.GetTempFileName() + ".seq", second = first + "2.seq";
+            UI.ChooseFile("Save As", first);
+            UI.Run(() =>
+            {
+                form.Show();
+                UI.Field<CheckBox>(form, "rpDailyCB").Checked = true;
+                UI.Field<CheckBox>(form, "turnOffcheckBox").Checked = true;
+                UI.Press(form, "saveToFileBT");
+                UI.Field<CheckBox>(form, "rpDailyCB").Checked = false;
+                UI.Field<CheckBox>(form, "turnOffcheckBox").Checked = false;
+            });
+            UI.ChooseFile("Open", first);
+            UI.Run(() => UI.Press(form, "openFileBT"));
+            Assert.True(UI.Get(() => UI.Field<CheckBox>(form, "rpDailyCB").Checked && UI.Field<CheckBox>(form, "turnOffcheckBox").Checked));
+            UI.ChooseFile("Save As", second);
+            UI.Run(() => { UI.Press(form, "saveToFileBT"); form.Hide(); });
+            byte[] written = System.IO.File.ReadAllBytes(first);
+            Assert.Equal(1856, written.Length);
+            Assert.Equal(0x09, written[3]);                 // control word: daily repeat and turn off
+            Assert.Equal(written, System.IO.File.ReadAllBytes(second));
+            Assert.Equal("", UI.TakeMessages());
+        }
     }
 }

@@ -164,6 +164,22 @@ namespace QUADATRA.Tests
             button.PerformClick();
         }
 
+        /// <summary>
+        /// The next file dialog with this title gets the path typed as its file name and its
+        /// Save or Open button pressed.
+        /// </summary>
+        public static void ChooseFile(string title, string path)
+        {
+            When(title, dialog =>
+            {
+                Label fileNameLabel = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
+                ComboBox fileName = dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox))
+                    .OrderBy(c => Math.Abs(c.Top - fileNameLabel.Top)).First();
+                fileName.Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
