@@ -88,5 +88,38 @@ namespace QUADATRA.Tests
             Assert.Contains("notch 50 Hz", lines[0]);
             Assert.Equal(5, lines.Count(l => !l.StartsWith("%")));
         }
+
+        [Fact]
+        public void IntegrityCheckPassesWholeFilesAndReportsACutOne()
+        {
+            // SD card files hold header pages of 1024 bytes: the unit's header as the program reads it
+            CommandType read = new CommandType(ToolCommand.RS232_GetHeader, 2, ConstDefinition.HEADER_BYTE_SIZE);
+            Assert.True(UI.Get(() => unit.Main.commandHandler.executeCommand(read)) && read.actualReceivedChecksumOK);
+            byte[] page = new byte[ConstDefinition.SAVED_HEADER_PAGE_SIZE * 512];
+            Array.Copy(read.inBuff, page, read.inBuff.Length);
+            byte[] whole = page.Concat(page).Concat(page).ToArray();
+            string good = Path.GetTempFileName(), cut = Path.GetTempFileName();
+            File.WriteAllBytes(good, whole);
+            File.WriteAllBytes(cut, whole.Take(1024).Concat(whole.Skip(1024 + 300)).ToArray());
+
+            MergeBinFilesForm form = unit.Main.mergeBinFilesForm;
+            UI.Run(() =>
+            {
+                form.Show();
+                form.fileNames = new[] { good };
+                UI.Press(form, "contBT");
+            });
+            Assert.Contains("checked successfully", UI.TakeMessages());
+            UI.Run(() =>
+            {
+                form.fileNames = new[] { good, cut };
+                UI.Press(form, "contBT");
+                form.Hide();
+            });
+            Assert.Contains("some files with integrity problem", UI.TakeMessages());
+            string log = UI.Get(() => UI.Find<RichTextBox>(form, "logWindowRichTextBox").Text);
+            Assert.Contains("Header flags do NOT match, skip 724 bytes", log);
+            Assert.False(UI.Get(() => form.integrityCheckBannerForm.Visible));
+        }
     }
 }
