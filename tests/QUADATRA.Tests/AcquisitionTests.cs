@@ -91,5 +91,27 @@ namespace QUADATRA.Tests
             Assert.False(unit.Main.commandHandler.acquisition);
             UI.TakeMessages();
         }
+
+        [Fact]
+        public void ScopeScaleSpanAndStopRunFollowTheirRules()
+        {
+            UI.Run(() =>
+            {
+                unit.Main.channelMaxTextBoxs[0].Text = "500";
+                unit.Main.channelMinTextBoxs[0].Text = "-500";
+                UI.Find<TextBox>(unit.Main, "spantextBox").Text = "0.001";   // below 50 samples
+                UI.Press(unit.Main, "setScalebutton");
+            });
+            Assert.Equal(500, unit.Main.dataYMax[0]);
+            Assert.Equal(-500, unit.Main.dataYMin[0]);
+            // the span is at least 50 samples, in whole screen steps
+            Assert.InRange(unit.Main.xTimeSpan, 50.0 / unit.Main.samplingFrequency * 0.5, 50.0 / unit.Main.samplingFrequency * 1.5);
+
+            UI.Run(() => UI.Press(unit.Main, "stoprunButton"));
+            Assert.True(unit.Main.stopDisplay);
+            Assert.Equal("RUN", UI.Get(() => UI.Find<Button>(unit.Main, "stoprunButton").Text));
+            UI.Run(() => UI.Press(unit.Main, "stoprunButton"));
+            Assert.False(unit.Main.stopDisplay);
+        }
     }
 }

@@ -121,5 +121,15 @@ namespace QUADATRA.Tests
             Assert.Contains("Header flags do NOT match, skip 724 bytes", log);
             Assert.False(UI.Get(() => form.integrityCheckBannerForm.Visible));
         }
+
+        [Fact]
+        public void QuickHintShowsTheOperationFlow()
+        {
+            unit.Menu("quickHelpMenueItem");
+            Assert.True(UI.Get(() => unit.Main.qkHelpForm.Visible));
+            Assert.Contains("Streaming on", UI.Get(() => UI.Find<TextBox>(unit.Main.qkHelpForm, "hintTextBox").Text));
+            UI.Run(() => unit.Main.qkHelpForm.Close());
+            Assert.False(UI.Get(() => unit.Main.qkHelpForm.Visible || unit.Main.qkHelpForm.IsDisposed));
+        }
     }
 }
