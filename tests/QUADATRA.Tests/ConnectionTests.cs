@@ -22,6 +22,21 @@ namespace QUADATRA.Tests
         }
 
         [Fact]
+        public void DisconnectThenConnectAgainFromConnectionSetup()
+        {
+            unit.Click("disconnectStripButton");
+            Assert.Equal(0, unit.Main.rs232_Setup_Form.whichConnectionActivated);
+            unit.Click("sendHeadertoolStripButton");
+            Assert.Contains("no communication has been established yet", UI.TakeMessages());
+
+            UI.When("Communication port", dialog => Unit.Connect(dialog, "WIFI", unit.Port.ToString()));
+            unit.Menu("serialPortToolStripMenuItem");
+            Assert.True(UI.WaitFor(() => unit.Main.rs232_Setup_Form.whichConnectionActivated == 3, 20000));
+            Assert.Contains("initialized successfully", UI.TakeMessages());
+            Assert.StartsWith("VT820-12-0034", new string(unit.Header().VALVATRO_SN));
+        }
+
+        [Fact]
         public void GetHeaderShowsTheUnitsHeader()
         {
             unit.Click("sendHeadertoolStripButton");

@@ -66,10 +66,12 @@ namespace QUADATRA.Tests
             {
                 form.Show();
                 UI.Press(form, "Readbutton");
+                UI.Press(form, "sensorDetectBT");
                 UI.Field<TextBox>(form, "sysIDTextBox").Text = "CHANGED-SN";
                 typeof(SysInfoSettingForm).GetMethod("sysIDTextBox_MouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(form, new object[] { null, null });
             });
+            Assert.Equal(3, UI.Get(() => UI.Find<ComboBox>(form, "CH6comboBox").SelectedIndex));   // a sensor found on channel 6
             Assert.False(form.SNWriteEnable);
             Assert.Contains("Incorrect password.", UI.TakeMessages());
             UI.Run(() =>
