@@ -558,7 +558,10 @@ namespace QUADATRA.StandIn
                     lock (stateLock) setBit(ConstDefinition.mask_BIT8_LED, r[1] != 0);
                     return ack(r[0]);
 
-                case ToolCommand.TURN_KEY_LOCK_ON_OFF:
+                case ToolCommand.TURN_KEY_LOCK_ON_OFF:  // status bit 9: keypad locked
+                    lock (stateLock) setBit(1UL << 9, r[1] != 0);
+                    return ack(r[0]);
+
                 case ToolCommand.SELECT_GPS_ANT:
                 case ToolCommand.SELECT_WIRELESS_UNIT:
                 case ToolCommand.SET_ACQUIRE_SEQUENCE_STARTING_TIME:
@@ -618,9 +621,13 @@ namespace QUADATRA.StandIn
                     stopAcquisition();
                     return ack(r[0]);
 
-                case ToolCommand.ACQ_SEQUENCE_START:
+                case ToolCommand.ACQ_SEQUENCE_START:    // status bit 40: sequence enabled
                 case ToolCommand.ACQ_SEQUENCE_STOP:
-                    lock (stateLock) h.acq_sequence_frame_index = 0;
+                    lock (stateLock)
+                    {
+                        h.acq_sequence_frame_index = code == ToolCommand.ACQ_SEQUENCE_START ? r[1] : (byte)0;
+                        setBit(1UL << 40, code == ToolCommand.ACQ_SEQUENCE_START);
+                    }
                     return ack(r[0]);
 
                 case ToolCommand.SEND_BACK_AVAILABLE_WIFI_NETWORKS:

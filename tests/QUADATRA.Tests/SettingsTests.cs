@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -71,6 +72,15 @@ namespace QUADATRA.Tests
             Assert.NotEqual(0UL, unit.Header().status & ConstDefinition.mask_BIT8_LED);
             unit.Menu("oNToolStripMenuItem1");
             Assert.Equal(0UL, unit.Header().status & ConstDefinition.mask_BIT8_LED);
+            unit.Menu("oNToolStripMenuItem2");           // keypad lock on
+            Assert.NotEqual(0UL, unit.Header().status & 0x200);
+            Assert.True(UI.WaitFor(() => UI.Find<RadioButton>(unit.Main, "KeypadlockedRB").Checked));
+            unit.Menu("oFFToolStripMenuItem2");
+            Assert.Equal(0UL, unit.Header().status & 0x200);
+            unit.Menu("sendPCTimeToolStripMI");
+            HeaderStruct h = unit.Header();
+            DateTime unitTime = new DateTime(h.system_time_year, h.system_time_month, h.system_time_day, h.system_time_hour, h.system_time_minute, h.system_time_second);
+            Assert.InRange((unitTime - DateTime.UtcNow).TotalSeconds, -5, 5);
             unit.Menu("saveSettingONMI");
             Assert.NotEqual(0UL, unit.Header().status & ConstDefinition.mask_BIT52_RECORD_SETTING_FILE_SAVING);
             Assert.True(UI.WaitFor(() => UI.Field<ToolStripMenuItem>(unit.Main, "saveSettingONMI").Checked));

@@ -20,6 +20,8 @@ namespace QUADATRA.Tests
     {
         private static Control invoker;
         private static readonly List<KeyValuePair<string, Action<Form>>> handlers = new List<KeyValuePair<string, Action<Form>>>();
+        private static readonly Dictionary<Action<Form>, DateTime> registered = new Dictionary<Action<Form>, DateTime>();
+        private static readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
         public static readonly List<string> Messages = new List<string>();
 
         private static void start()
@@ -80,6 +82,7 @@ namespace QUADATRA.Tests
             lock (handlers)
             {
                 handlers.Add(new KeyValuePair<string, Action<Form>>(title, handler));
+                registered[handler] = DateTime.Now;
             }
         }
 
@@ -133,6 +136,8 @@ namespace QUADATRA.Tests
                     Action<Form> handler = null;
                     lock (handlers)
                     {
+                        // a handler whose dialog never came does not answer a later one
+                        handlers.RemoveAll(h => (DateTime.Now - registered[h.Value]).TotalSeconds > 30);
                         int i = handlers.FindIndex(h => h.Key == form.Text);
                         if (i >= 0)
                         {
@@ -143,6 +148,23 @@ namespace QUADATRA.Tests
                     if (handler != null)
                     {
                         invoker.BeginInvoke(handler, form);
+                    }
+                    else if (form.Modal)
+                    {
+                        // a modal dialog nobody answers would hang the run: close it, and say so
+                        if (!seen.ContainsKey(form))
+                        {
+                            seen[form] = DateTime.Now;
+                        }
+                        else if ((DateTime.Now - seen[form]).TotalSeconds > 60)
+                        {
+                            seen.Remove(form);
+                            lock (Messages)
+                            {
+                                Messages.Add("unanswered dialog: " + form.Text);
+                            }
+                            form.Close();
+                        }
                     }
                 }
             }
