@@ -107,6 +107,15 @@ namespace QUADATRA.Tests
             // the span is at least 50 samples, in whole screen steps
             Assert.InRange(unit.Main.xTimeSpan, 50.0 / unit.Main.samplingFrequency * 0.5, 50.0 / unit.Main.samplingFrequency * 1.5);
 
+            // channel 1's own buttons: + halves the range, - doubles it, U moves it by 4 pixels
+            UI.Run(() => UI.Press(unit.Main, "channelScaleIncreaseButtons_0"));
+            Assert.Equal(250, unit.Main.dataYMax[0]);
+            UI.Run(() => UI.Press(unit.Main, "channelScaleDecreaseButtons_0"));
+            Assert.Equal(-500, unit.Main.dataYMin[0]);
+            UI.Run(() => UI.Press(unit.Main, "channelOffsetUpButtons_0"));
+            Assert.Equal(500 - 4.0 * 1000 / unit.Main.yAxisLength, unit.Main.dataYMax[0], 6);
+            Assert.Equal(unit.Main.dataYMax[0].ToString("G4"), UI.Get(() => unit.Main.channelMaxTextBoxs[0].Text));
+
             UI.Run(() => UI.Press(unit.Main, "stoprunButton"));
             Assert.True(unit.Main.stopDisplay);
             Assert.Equal("RUN", UI.Get(() => UI.Find<Button>(unit.Main, "stoprunButton").Text));
