@@ -122,5 +122,31 @@ namespace QUADATRA.Tests
             UI.Run(() => UI.Press(unit.Main, "stoprunButton"));
             Assert.False(unit.Main.stopDisplay);
         }
+
+        private static void raise(Control control, string method, EventArgs args)
+        {
+            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { args });
+        }
+
+        [Fact]
+        public void TriggerThresholdIsEnteredAndHeldWithinTheChannelRange()
+        {
+            TextBox threshold = UI.Get(() => UI.Find<TextBox>(unit.Main, "threshHoldTextBox"));
+            double max = unit.Main.dataYMax[0], min = unit.Main.dataYMin[0];
+            double step = 2.0 * (max - min) / unit.Main.yAxisLength;
+            UI.Run(() => { threshold.Text = "0"; raise(threshold, "OnKeyDown", new KeyEventArgs(Keys.Enter)); });
+            Assert.Equal(-step, unit.Main.threshHoldSetting, 9);
+            UI.Run(() => { threshold.Text = "99999"; raise(threshold, "OnKeyDown", new KeyEventArgs(Keys.Enter)); });
+            Assert.Equal(max, unit.Main.threshHoldSetting);
+
+            // U held: the threshold stays at the top of the range
+            Button up = UI.Get(() => UI.Find<Button>(unit.Main, "thresholdUpButton"));
+            UI.Run(() => raise(up, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            System.Threading.Thread.Sleep(1200);
+            UI.Run(() => raise(up, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            Assert.Equal(max, unit.Main.threshHoldSetting);
+            Assert.Equal(TimerEevenType.DO_NOTHING, unit.Main.timerEvent);
+            Assert.Equal(max.ToString("G4"), UI.Get(() => threshold.Text));
+        }
     }
 }
