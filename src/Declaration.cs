@@ -119,7 +119,7 @@ namespace QUADATRA
     }
 
     /// <summary>
-    /// Reply lengths that the callers pass as a command's request length.
+    /// Request lengths that the callers pass to CommandType.
     /// </summary>
     public static class CMD_Response
     {

@@ -133,6 +133,7 @@ namespace QUADATRA
         /// </summary>
         private void MTOptionForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Modal) return;  // a closed dialog is kept; hiding one leaves the main window disabled under Mono
             e.Cancel = true;  // cancels the form close.
             this.Hide();  // hides the form.
         }
@@ -144,7 +145,7 @@ namespace QUADATRA
                 // field changes; both keep their old values and the dialog stays open.
                 notchFilterFrequency = Convert.ToInt16(freqtextBox.Text);
                 notchFilterEnabled = notchFEnCB.Checked;
-                this.Hide();
+                this.Close();
             }
             catch (Exception ex)
             {

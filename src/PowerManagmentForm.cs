@@ -5,8 +5,9 @@ namespace QUADATRA
 {
     /// <summary>
     /// System > Control > Power management: the unit's power switches, each shown with its
-    /// state from the header's status bits (set = off). The GPS and +-11 V switches take 1 for
-    /// off, the oscillator 1 for on, as the main window's hidden items send them.
+    /// state from the header's status bits (set = off); the header has no bit for the power
+    /// saving mode, so its box keeps what was last chosen here. The GPS and +-11 V switches
+    /// take 1 for off, the oscillator 1 for on, as the main window's hidden items send them.
     /// </summary>
     public class PowerManagmentForm : Form
     {

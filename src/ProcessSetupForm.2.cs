@@ -206,10 +206,9 @@ namespace QUADATRA
 
                 int nch = (this.ch1EnableCheckBox.Checked ? 1 : 0) + (this.ch2EnableCheckBox.Checked ? 1 : 0) + (this.ch3EnableCheckBox.Checked ? 1 : 0) + (this.ch4EnableCheckBox.Checked ? 1 : 0) + (this.ch5EnableCheckBox.Checked ? 1 : 0) + (this.ch6EnableCheckBox.Checked ? 1 : 0);
                 int nch_fluxgate = (this.FluxgateCB.Checked ? 3 : 0);
-                // With no channel ticked, nch is zero and this integer division throws, so the
-                // catch below reports a failed save. The fluxgate share is truncated by integer
-                // division.
-                int nsector_size_in_header = ConstDefinition.NUM_OF_AD24_SECTOR_PER_HEADER + ConstDefinition.NUM_OF_AD24_SECTOR_PER_HEADER * nch_fluxgate / nch + 2;
+                // The fluxgate share is truncated by integer division; a frame with no channel
+                // ticked (Idle) has none.
+                int nsector_size_in_header = ConstDefinition.NUM_OF_AD24_SECTOR_PER_HEADER + (nch == 0 ? 0 : ConstDefinition.NUM_OF_AD24_SECTOR_PER_HEADER * nch_fluxgate / nch) + 2;
                 int n_record_in_file = 512 * nsector_size_in_header;
 				// Non-numeric text throws here and the save is aborted. Values outside 100 to
 				// 100000 KB are clamped, not rejected.

@@ -19,7 +19,8 @@ namespace QUADATRA
             hintTextBox.Name = "hintTextBox";
             hintTextBox.Text =
                 "1. Connect: choose the unit's USB port, the wireless adapter, or WIFI (IP address and port) in the\r\n" +
-                "   Communication port dialog (Setup > Connection setup, or Reconnect on the toolbar).\r\n" +
+                "   Communication port dialog (Setup > Connection setup); Reconnect on the toolbar reopens the\r\n" +
+                "   last serial port.\r\n" +
                 "2. Get header: read the unit's status, GPS, voltages, channel settings and SD card figures.\r\n" +
                 "3. Channel settings: enable the channels, choose input, gains, low pass filters, CAL and sampling\r\n" +
                 "   frequency in the Advanced view and press Apply; use Auto offset or Apply offset as needed.\r\n" +

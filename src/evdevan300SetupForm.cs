@@ -43,9 +43,10 @@ namespace QUADATRA
                 wirelessNetworkForm.setNetworkAddressButton(Convert.ToUInt16(hostAddressTB.Text, 16),
                     Convert.ToUInt16(hostAddressMaskTB.Text, 16), Convert.ToUInt16(destinationAddressTB.Text, 16));
             }
-            catch (FormatException ex)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
-                MessageBox.Show("Invalid input value --- " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error: Wrong input format for address or address mask, " +
+                                "it should be a 16-bit hex number, such as \"F001\"", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

@@ -484,6 +484,7 @@ namespace QUADATRA
             this.chartPanel.Size = new Size(740, 0x247);
             this.chartPanel.TabIndex = 0x5b;
             this.chartPanel.Paint += new PaintEventHandler(this.chartPanel_Paint);
+            this.chartPanel.MouseMove += new MouseEventHandler(this.Chart2D_MouseMove);
             this.xUnitlabel.AutoSize = true;
             this.xUnitlabel.ForeColor = Color.Teal;
             this.xUnitlabel.Location = new Point(0x343, 600);

@@ -551,9 +551,7 @@ namespace QUADATRA
                         saveOverRunRadioButton.ForeColor = saveOverRunRadioButton.Checked ? Color.Red : Color.Black;
 
 
-                        // This box is checked when the saving-disabled bit is clear. The sense is
-                        // the reverse of the other indicators.
-                        sdSavingDisabledRB.Checked = ((sd_status & ConstDefinition.mask_BIT28_SD_SAVING_DISABLED) == 0);
+                        sdSavingDisabledRB.Checked = ((sd_status & ConstDefinition.mask_BIT28_SD_SAVING_DISABLED) != 0);
                         sdSavingDisabledRB.ForeColor = sdSavingDisabledRB.Checked ? Color.Blue : Color.Black;
 
                         SDExchangeRB.Checked = ((sd_status & ConstDefinition.mask_BIT7_SD_EXCHANGE) != 0);

@@ -123,6 +123,22 @@ namespace QUADATRA.Tests
             Assert.False(unit.Main.stopDisplay);
         }
 
+        [Fact]
+        public void CursorFollowsTheMouseOverTheStreamedPlot()
+        {
+            unit.Click("StreammingOntoolStripButton");
+            System.Threading.Thread.Sleep(2000);
+            unit.Click("StreammingOfftoolStripButton");
+            UI.Run(() =>
+            {
+                UI.Find<TextBox>(unit.Main, "cursorXTextBox").Text = UI.Find<TextBox>(unit.Main, "cursorYTextBox").Text = "";
+                raise(UI.Field<Control>(unit.Main, "chartPanel"), "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 200, 100, 0));
+            });
+            Assert.InRange(double.Parse(unit.Text("cursorXTextBox")), 1e-9, unit.Main.xTimeSpan);
+            Assert.Equal(UI.Field<double[][]>(unit.Main, "dataPoints")[unit.Main.displayChannelNum][200].ToString("G6"), unit.Text("cursorYTextBox"));
+            UI.TakeMessages();
+        }
+
         private static void raise(Control control, string method, EventArgs args)
         {
             typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { args });

@@ -74,19 +74,28 @@ namespace QUADATRA.Tests
             string result = saved + ".mt.txt";
             File.Delete(result);
             MTProcessingForm form = unit.Main.mTProcessingForm;
-            UI.Run(() =>
+            foreach (bool notch in new[] { true, false })
             {
-                form.Show();
-                form.fileNames = new[] { saved };
-                form.mtOptionForm.notchFilterEnabled = true;
-                form.mtOptionForm.notchFilterFrequency = 50;
-                UI.Press(form, "processBT");
-            });
-            Assert.True(UI.WaitFor(() => UI.Find<Label>(form, "statusLabel").Text == "Processing finished.", 20000));
+                UI.When("MT processing options", options =>
+                {
+                    UI.Find<CheckBox>(options, "notchFEnCB").Checked = notch;
+                    UI.Find<TextBox>(options, "freqtextBox").Text = "50";
+                    UI.Find<Button>(options, "OKBT").PerformClick();
+                });
+                UI.Run(() =>
+                {
+                    form.Show();
+                    form.fileNames = new[] { saved };
+                    UI.Press(form, "optionBT");
+                });
+                Assert.True(UI.Get(() => UI.TakesInput(form) && UI.TakesInput(unit.Main)));
+                UI.Run(() => UI.Press(form, "processBT"));
+                Assert.True(UI.WaitFor(() => UI.Find<Label>(form, "statusLabel").Text == "Processing finished.", 20000));
+                string[] lines = File.ReadAllLines(result);
+                Assert.Contains(notch ? "notch 50 Hz" : "notch off", lines[0]);
+                Assert.Equal(5, lines.Count(l => !l.StartsWith("%")));
+            }
             UI.Run(() => form.Hide());
-            string[] lines = File.ReadAllLines(result);
-            Assert.Contains("notch 50 Hz", lines[0]);
-            Assert.Equal(5, lines.Count(l => !l.StartsWith("%")));
         }
 
         [Fact]

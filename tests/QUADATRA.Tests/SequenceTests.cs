@@ -57,6 +57,28 @@ namespace QUADATRA.Tests
         }
 
         [Fact]
+        public void IdleFrameSavesAndReadsBack()
+        {
+            ProcessSetupForm form = unit.Main.processSetupForm;
+            string file = System.IO.Path.GetTempFileName() + ".seq";
+            UI.ChooseFile("Save As", file);
+            UI.Run(() =>
+            {
+                form.Show();
+                UI.Field<RadioButton>(form, "IdleRadioButton").Checked = true;
+                UI.Field<NumericUpDown>(form, "dTimeMinUD").Value = 2;
+                UI.Press(form, "saveCurrentFrameButton");
+                UI.Press(form, "saveToFileBT");
+                UI.Field<RadioButton>(form, "AcquireModeRadioButton").Checked = true;
+            });
+            UI.ChooseFile("Open", file);
+            UI.Run(() => { UI.Press(form, "openFileBT"); form.Hide(); });
+            Assert.True(UI.Get(() => UI.Field<RadioButton>(form, "IdleRadioButton").Checked));
+            Assert.Equal(2, UI.Get(() => UI.Field<NumericUpDown>(form, "dTimeMinUD").Value));
+            Assert.Equal("", UI.TakeMessages());
+        }
+
+        [Fact]
         public void SequenceFileIsWrittenAndReadBack()
         {
             ProcessSetupForm form = unit.Main.processSetupForm;

@@ -58,6 +58,23 @@ namespace QUADATRA.Tests
         }
 
         [Fact]
+        public void WirelessAdapterAddressBeyond16BitsIsRefused()
+        {
+            bool stillOpen = false;
+            UI.When("Wireless adapter setting", form =>
+            {
+                UI.Find<TextBox>(form, "hostAddressTB").Text = "12345";
+                UI.Find<Button>(form, "setBT").PerformClick();
+                stillOpen = form.Visible;
+                form.Close();
+            });
+            UI.Run(() => UI.Field<ToolStripItem>(unit.Main.wirelessNetworkForm, "wirelessAdaptorToolStripMenuItem").PerformClick());
+            Assert.True(stillOpen);
+            Assert.Contains("it should be a 16-bit hex number", UI.TakeMessages());
+            Assert.True(UI.Get(() => unit.Main.Visible && UI.TakesInput(unit.Main)));
+        }
+
+        [Fact]
         public void LocalWirelessNetworkSearchFindsAndSelectsTheUnit()
         {
             WirelessNetworkForm network = unit.Main.wirelessNetworkForm;

@@ -202,6 +202,17 @@ namespace QUADATRA.Tests
             });
         }
 
+        /// <summary>
+        /// Whether the window takes input: Mono's windowing layer, not Control.Enabled, holds
+        /// what a modal dialog disables.
+        /// </summary>
+        public static bool TakesInput(Form form)
+        {
+            Type hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd");
+            object window = hwnd.GetMethod("ObjectFromHandle", BindingFlags.Static | BindingFlags.Public).Invoke(null, new object[] { form.Handle });
+            return (bool)hwnd.GetProperty("Enabled").GetValue(window);
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);

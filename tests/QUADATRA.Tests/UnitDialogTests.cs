@@ -106,5 +106,22 @@ namespace QUADATRA.Tests
             Assert.Equal(0UL, h.status & ConstDefinition.mask_BIT28_SD_SAVING_DISABLED);
             Assert.Equal("", UI.TakeMessages());
         }
+
+        [Fact]
+        public void SdSavingLightFollowsTheSetting()
+        {
+            foreach (bool enable in new[] { false, true })
+            {
+                UI.When("Acquisition setup", form =>
+                {
+                    UI.Find<CheckBox>(form, "enableSDcheckBox").Checked = enable;
+                    UI.Find<Button>(form, "set").PerformClick();
+                    UI.Find<Button>(form, "closeBT").PerformClick();
+                });
+                unit.Menu("acquisitionSettingToolStripMI");
+                Assert.True(UI.WaitFor(() => UI.Find<RadioButton>(unit.Main, "sdSavingDisabledRB").Checked == !enable));
+            }
+            Assert.Equal("", UI.TakeMessages());
+        }
     }
 }
