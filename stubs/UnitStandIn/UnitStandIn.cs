@@ -2,10 +2,11 @@
 // machines don't have; this program plays it over TCP on 127.0.0.1 (and over a pseudo-terminal
 // with --pty), speaking the unit's protocol with the program's own ToolCommand and HeaderStruct.
 // It keeps the unit's state, builds every header from it, answers each request from the request
-// and the state, and streams KMSH header and KMSD data packets of generated sine waves while
-// acquiring.
+// and the state, acquires generated sine waves, streams them as KMSH header and KMSD data packets
+// while streaming, records them to its SD card (a folder) while SD saving is enabled, runs the
+// acquisition sequence it is sent, and answers nothing once it is turned off.
 //
-//   mono UnitStandIn.exe [port] [--pty]      (port 8255 by default)
+//   mono UnitStandIn.exe [port] [--pty] [--sd FOLDER]   (port 8255, the working folder by default)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,15 +25,18 @@ namespace QUADATRA.StandIn
         {
             int port = 8255;
             bool pty = false;
-            foreach (string arg in args)
+            string sd = Environment.CurrentDirectory;
+            for (int i = 0; i < args.Length; i++)
             {
-                if (arg == "--pty")
+                if (args[i] == "--pty")
                     pty = true;
+                else if (args[i] == "--sd" && i + 1 < args.Length)
+                    sd = args[++i];
                 else
-                    port = Convert.ToInt32(arg);
+                    port = Convert.ToInt32(args[i]);
             }
 
-            Unit unit = new Unit(port);
+            Unit unit = new Unit(port, sd);
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("unit stand-in listening on 127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
@@ -78,11 +82,24 @@ namespace QUADATRA.StandIn
         private HeaderStruct h;
         private TimeSpan clockOffset = TimeSpan.Zero;
         private bool acquiring;
+        private bool streaming;     // what is acquired goes to the link (status bit 29)
+        private bool poweredOff;
         private uint packetCounter;
         private uint headerCounter;
         private readonly double[] dcLevel = { 120, -80, 200, -150, 60, -30 };   // mV at the inputs
         private readonly double[] amplitude = { 400, 300, 200, 150, 100, 50 };  // mV
         private readonly int tcpPort;
+
+        // SD card: a folder; a file holds header pages, each followed by a block of samples
+        private readonly string sdFolder;
+        private FileStream sdFile;
+        private long sdBlockLeft;
+        private readonly uint sdTotalSectors;
+
+        // acquisition sequence: the start request and the frame requests as they came
+        private byte[] sequenceStart = new byte[18];
+        private readonly byte[][] frames = new byte[ConstDefinition.MAX_NUM_ACQUIRE_SEQUENCE][];
+        private int sequenceRun;    // a start or a stop ends the sequence that runs
 
         // unit WIFI module
         public readonly List<Network> Networks = new List<Network>
@@ -95,14 +112,17 @@ namespace QUADATRA.StandIn
         private string wifiKey = "";
         private bool wifiDhcp = true;
         private string wifiStaticIp = "";
+        private string wifiSubnet = "255.255.255.0";
+        private string wifiGateway = "192.168.1.1";
         private Network wifiJoined;
 
         // local wireless network search
         private bool searchAnswered = true;
 
-        public Unit(int port)
+        public Unit(int port, string sd)
         {
             tcpPort = port;
+            sdFolder = sd;
             h.packet_starting_flag = "KMSH".ToCharArray();
             h.VALVATRO_SN = text("VT820-12-0034", 16);
             h.host_WI_network_address = 0x0100;
@@ -133,6 +153,8 @@ namespace QUADATRA.StandIn
             h.SD_file_index = 1;
             h.SD_freeSpace = 14500000;
             h.SD_percent_freeSpace = 92;
+            sdTotalSectors = h.SD_freeSpace / 92 * 100;
+            h.SD_AD_data_sector_size_per_header = (ushort)ConstDefinition.NUM_OF_AD24_SECTOR_PER_HEADER;
             h.ch_gain_cal_table = text("", 144);
             h.user_comments = text("", 128);
             h.AD_send_available_RX_buffers = (uint)ConstDefinition.TOTAL_NUM_OF_RX_BUFFER_SINGLE;
@@ -377,7 +399,7 @@ namespace QUADATRA.StandIn
                     {
                         continue;   // not a command: skip the byte
                     }
-                    if (!checksumOK(request, length))
+                    if (!checksumOK(request, length) || poweredOff)
                     {
                         continue;
                     }
@@ -442,7 +464,8 @@ namespace QUADATRA.StandIn
                 case ToolCommand.SYSTEM_INFO_DETECT:
                     lock (stateLock)
                     {
-                        // the sensors found on the inputs: a coil where a signal is, none elsewhere
+                        // an input with no sensor set that carries a signal is taken for a coil (ID 3);
+                        // the others keep their sensor ID
                         for (int ch = 0; ch < 6; ch++)
                             if (h.sensor_ID[ch] == 0 && amplitude[ch] > 0)
                                 h.sensor_ID[ch] = 3;
@@ -450,7 +473,7 @@ namespace QUADATRA.StandIn
                     return headerBytes();
 
                 case ToolCommand.ACQUISITION_START:
-                    startAcquisition();
+                    startAcquisition(true);
                     return ack(r[0]);
 
                 case ToolCommand.ACQUISITION_STOP:
@@ -465,7 +488,7 @@ namespace QUADATRA.StandIn
                     Thread.Sleep(60);
                     send(ack(r[0]));
                     if (r[1] != 0)
-                        startAcquisition();
+                        startAcquisition(true);
                     return null;
 
                 case ToolCommand.DISCONNECT_UNIT:
@@ -528,7 +551,12 @@ namespace QUADATRA.StandIn
                     return ack(r[0]);
 
                 case ToolCommand.SET_SAMPLING_FREQUENCY:
-                    lock (stateLock) h.sampling_frequency = (uint)(r[1] << 24 | r[2] << 16 | r[3] << 8 | r[4]);
+                    lock (stateLock)
+                    {
+                        h.sampling_frequency = (uint)(r[1] << 24 | r[2] << 16 | r[3] << 8 | r[4]);
+                        if (fluxgateEnabled)
+                            h.FG_sampling_frequency = (ushort)h.sampling_frequency;
+                    }
                     return ack(r[0]);
 
                 case ToolCommand.AUTO_OFFSET:
@@ -543,6 +571,7 @@ namespace QUADATRA.StandIn
                         h.SD_file_limit_num = (uint)(r[6] << 24 | r[7] << 16 | r[8] << 8 | r[9]);
                         h.SD_file_name = text(Encoding.ASCII.GetString(r, 11, r[10]), 64);
                         h.SD_file_index = 1;
+                        setBit(ConstDefinition.mask_BIT6, false);
                     }
                     return ack(r[0]);
 
@@ -562,10 +591,21 @@ namespace QUADATRA.StandIn
                     lock (stateLock) setBit(1UL << 9, r[1] != 0);
                     return ack(r[0]);
 
-                case ToolCommand.SELECT_GPS_ANT:
-                case ToolCommand.SELECT_WIRELESS_UNIT:
+                case ToolCommand.SELECT_WIRELESS_UNIT:  // [save flag][the adapter's host address]
+                    lock (stateLock) h.host_WI_network_address = (ushort)(r[2] << 8 | r[3]);
+                    return ack(r[0]);
+
                 case ToolCommand.SET_ACQUIRE_SEQUENCE_STARTING_TIME:
+                    lock (stateLock) sequenceStart = r;
+                    return ack(r[0]);
+
                 case ToolCommand.SET_ACQUIRE_SEQUENCE_FRAME:
+                    lock (stateLock)
+                        if (r[1] < frames.Length)
+                            frames[r[1]] = r;
+                    return ack(r[0]);
+
+                case ToolCommand.SELECT_GPS_ANT:
                     return ack(r[0]);
 
                 case ToolCommand.ENABLE_DISABLE_SAVING_SYS_SETTING:
@@ -617,18 +657,26 @@ namespace QUADATRA.StandIn
                     lock (stateLock) setBit(ConstDefinition.mask_BIT30_WIFI_BUILD_BOOT_IMAGE_SEL, r[1] != 0);
                     return ack(r[0]);
 
-                case ToolCommand.TURN_POWER_OFF:
+                case ToolCommand.TURN_POWER_OFF:        // the ack is the last thing it sends
+                    lock (stateLock) sequenceRun++;
                     stopAcquisition();
+                    poweredOff = true;
                     return ack(r[0]);
 
                 case ToolCommand.ACQ_SEQUENCE_START:    // status bit 40: sequence enabled
                 case ToolCommand.ACQ_SEQUENCE_STOP:
-                    lock (stateLock)
                     {
-                        h.acq_sequence_frame_index = code == ToolCommand.ACQ_SEQUENCE_START ? r[1] : (byte)0;
-                        setBit(1UL << 40, code == ToolCommand.ACQ_SEQUENCE_START);
+                        int run;
+                        lock (stateLock)
+                        {
+                            run = ++sequenceRun;
+                            h.acq_sequence_frame_index = code == ToolCommand.ACQ_SEQUENCE_START ? r[1] : (byte)0;
+                            setBit(1UL << 40, code == ToolCommand.ACQ_SEQUENCE_START);
+                        }
+                        if (code == ToolCommand.ACQ_SEQUENCE_START)
+                            new Thread(() => runSequence(run, r[1])) { IsBackground = true }.Start();
+                        return ack(r[0]);
                     }
-                    return ack(r[0]);
 
                 case ToolCommand.SEND_BACK_AVAILABLE_WIFI_NETWORKS:
                     return Encoding.ASCII.GetBytes(wifiScan());
@@ -799,14 +847,17 @@ namespace QUADATRA.StandIn
         //******************************************************************
         // Acquisition and streaming
         //******************************************************************
-        private void startAcquisition()
+        private void startAcquisition(bool toLink)
         {
             lock (stateLock)
             {
                 if (acquiring)
                     return;
                 acquiring = true;
+                streaming = toLink;
                 setBit(ConstDefinition.mask_BIT0_ACQ_ON, true);
+                setBit(ConstDefinition.mask_BIT29_ACQ_ENABLE_MSG, toLink);
+                sdBlockLeft = 0;    // each acquisition starts with a header page
             }
             new Thread(stream) { IsBackground = true }.Start();
         }
@@ -818,9 +869,155 @@ namespace QUADATRA.StandIn
                 lock (stateLock)
                 {
                     acquiring = false;
+                    streaming = false;
                     setBit(ConstDefinition.mask_BIT0_ACQ_ON, false);
+                    setBit(ConstDefinition.mask_BIT29_ACQ_ENABLE_MSG, false);
+                    closeSdFile();
                 }
             }
+        }
+
+        //******************************************************************
+        // SD card
+        //******************************************************************
+        /// <summary>
+        /// Records samples while SD saving is enabled: a header page (the header, then zeros to
+        /// SAVED_HEADER_PAGE_SIZE sectors) before every SD_AD_data_sector_size_per_header sectors
+        /// of samples, into NAME_INDEX.binary files of SD_file_sector_size sectors each, the next
+        /// index when one is full, up to the file limit (status bit 6). Called under stateLock.
+        /// </summary>
+        private void record(byte[] samples, int offset, int length)
+        {
+            while (length > 0 && (h.status & ConstDefinition.mask_BIT28_SD_SAVING_DISABLED) == 0)
+            {
+                if (sdBlockLeft == 0)
+                {
+                    byte[] page = new byte[ConstDefinition.SAVED_HEADER_PAGE_SIZE * 512];
+                    headerBytes().CopyTo(page, 0);
+                    sdBlockLeft = h.SD_AD_data_sector_size_per_header * 512L;
+                    sdWrite(page, 0, page.Length);
+                }
+                int n = (int)Math.Min(length, sdBlockLeft);
+                sdWrite(samples, offset, n);
+                sdBlockLeft -= n;
+                offset += n;
+                length -= n;
+            }
+        }
+
+        private void sdWrite(byte[] bytes, int offset, int length)
+        {
+            while (length > 0)
+            {
+                if (sdFile == null)
+                {
+                    if (h.SD_file_index > h.SD_file_limit_num)
+                    {
+                        setBit(ConstDefinition.mask_BIT6, true);
+                        return;
+                    }
+                    string name = Path.Combine(sdFolder, text(h.SD_file_name).TrimStart('/', '\\') + "_" + h.SD_file_index + ".binary");
+                    Directory.CreateDirectory(Path.GetDirectoryName(name));
+                    sdFile = new FileStream(name, FileMode.Create, FileAccess.Write, FileShare.Read);
+                }
+                int n = (int)Math.Min(length, h.SD_file_sector_size * 512L - sdFile.Length);
+                sdFile.Write(bytes, offset, n);
+                sdFile.Flush();
+                offset += n;
+                length -= n;
+                long used = sdTotalSectors - h.SD_freeSpace + (n + 511) / 512;
+                h.SD_freeSpace = (uint)(sdTotalSectors - used);
+                h.SD_percent_freeSpace = (byte)(h.SD_freeSpace * 100L / sdTotalSectors);
+                if (sdFile.Length >= h.SD_file_sector_size * 512L)
+                    closeSdFile();
+            }
+        }
+
+        private void closeSdFile()
+        {
+            if (sdFile == null)
+                return;
+            sdFile.Close();
+            sdFile = null;
+            h.SD_file_index++;
+        }
+
+        //******************************************************************
+        // Acquisition sequence
+        //******************************************************************
+        /// <summary>
+        /// Runs the frames from the one named, from the start time on (at once when the control
+        /// word's bit 1 says so): each frame in use (ctrl_status bit 0) in acquire mode sets the
+        /// sampling rate, the channels and fluxgate, the input and the SD file, then acquires for
+        /// its duration; an idle or power saving frame acquires nothing for its duration. The
+        /// next frame in use follows 10 s later, as the program's schedule shows it.
+        /// </summary>
+        private void runSequence(int run, int first)
+        {
+            byte[] c = sequenceStart;
+            DateTime start = DateTime.MinValue;     // no valid start time: at once
+            if ((c[4] & 0x02) == 0)
+                try { start = new DateTime(c[5] << 8 | c[6], c[7], c[8], c[9], c[10], c[11]); } catch (ArgumentException) { }
+            if (!waitUntil(run, start))
+                return;
+            for (int f = first; ; f++)
+            {
+                byte[] r = inUse(f) ? frames[f] : null;
+                bool acquire;
+                lock (stateLock)
+                {
+                    if (run != sequenceRun || r == null)
+                        break;
+                    h.acq_sequence_frame_index = (byte)f;
+                    acquire = (r[5] & 0x06) == 0x02;
+                    if (acquire)
+                    {
+                        h.AD_ctrl_word = (uint)(r[7] & 0x3F);
+                        setBit(ConstDefinition.SYSTEM_STATUS_FLUXGAGE_IS_ENABLED, (r[7] & 0x40) != 0);
+                        h.SD_file_sector_size = (uint)(r[10] << 24 | r[11] << 16 | r[12] << 8 | r[13]);
+                        h.sampling_frequency = (uint)(r[18] << 24 | r[19] << 16 | r[20] << 8 | r[21]);
+                        h.ch_setting = h.ch_setting & ~(3UL << 36) | (ulong)(r[25] & 0x30) << 32;    // the input
+                        string name = Encoding.ASCII.GetString(r, 30, 64).Split('\0')[0];
+                        if (name != text(h.SD_file_name))
+                        {
+                            h.SD_file_name = text(name, 64);
+                            h.SD_file_index = 1;
+                        }
+                    }
+                }
+                if (acquire)
+                    startAcquisition(false);
+                bool going = waitUntil(run, unitTime.AddSeconds((r[14] << 8 | r[15]) * 3600 + r[16] * 60 + r[17]));
+                if (acquire)
+                    stopAcquisition();
+                if (!going || inUse(f + 1) && !waitUntil(run, unitTime.AddSeconds(10)))
+                    return;
+            }
+            lock (stateLock)
+                if (run == sequenceRun)
+                    setBit(1UL << 40, false);
+        }
+
+        private bool inUse(int f)
+        {
+            lock (stateLock)
+                return f < frames.Length && frames[f] != null && (frames[f][5] & 0x01) != 0;
+        }
+
+        /// <summary>
+        /// False when the sequence is ended before the time comes.
+        /// </summary>
+        private bool waitUntil(int run, DateTime time)
+        {
+            while (unitTime < time)
+            {
+                lock (stateLock)
+                    if (run != sequenceRun)
+                        return false;
+                Thread.Sleep(100);
+            }
+            lock (stateLock)
+                return run == sequenceRun;
         }
 
         /// <summary>
@@ -893,28 +1090,34 @@ namespace QUADATRA.StandIn
                     if (!acquiring)
                         return;
                 }
-                if ((DateTime.UtcNow - lastHeader).TotalMilliseconds >= 1000)
+                if (streaming && (DateTime.UtcNow - lastHeader).TotalMilliseconds >= 1000)
                 {
                     lastHeader = DateTime.UtcNow;
                     sendWhileAcquiring(headerBytes());
                 }
                 double rate;
-                int width;
+                int width, analog = 0;
                 lock (stateLock)
                 {
                     rate = h.sampling_frequency == 62 ? 62.5 : Math.Max(1, h.sampling_frequency);
-                    width = 0;
                     for (int ch = 0; ch < 6; ch++)
                         if ((h.AD_ctrl_word & (1u << ch)) != 0)
-                            width++;
-                    width += fluxgateEnabled ? 3 : 0;
+                            analog++;
+                    width = analog + (fluxgateEnabled ? 3 : 0);
                 }
                 long due = (long)((DateTime.UtcNow - start).TotalSeconds * rate);
                 int perPacket = width == 0 ? 0 : (MAX_PACKET - 11) / (3 * width);
                 while (width > 0 && due - sample >= Math.Min(perPacket, Math.Max(1, (long)(rate / 10))))
                 {
                     int count = (int)Math.Min(perPacket, due - sample);
-                    if (!sendWhileAcquiring(dataPacket(sample, count)))
+                    byte[] packet = dataPacket(sample, count);
+                    lock (stateLock)
+                    {
+                        if (!acquiring)
+                            return;
+                        record(packet, 10, count * 3 * analog);
+                    }
+                    if (streaming && !sendWhileAcquiring(packet))
                         return;
                     sample += count;
                 }
@@ -972,7 +1175,7 @@ namespace QUADATRA.StandIn
             return "MAC=00:1d:c9:00:00:34  WSTATE=CONNECTED  MODE=" + (wifiProfileAdhoc ? "ADHOC" : "INFRA") + "\r\n"
                 + "BSSID=" + wifiJoined.Bssid + "  SSID=\"" + wifiJoined.Ssid + "\"  CHANNEL=" + wifiJoined.Channel
                 + "  SECURITY=" + wifiJoined.Security + "\r\nRSSI=" + wifiJoined.Rssi + "\r\n"
-                + "IP addr=" + wifiIp + "  SubNet=255.255.255.0  Gateway=192.168.1.1\r\nOK\r\n";
+                + "IP addr=" + wifiIp + "  SubNet=" + wifiSubnet + "  Gateway=" + wifiGateway + "\r\nOK\r\n";
         }
 
         private string wifiCommand(string command)
@@ -1012,6 +1215,8 @@ namespace QUADATRA.StandIn
                 if (p.Length == 3 && IPAddress.TryParse(p[0], out ip))
                 {
                     wifiStaticIp = p[0];
+                    wifiSubnet = p[1];
+                    wifiGateway = p[2];
                     return "\r\nOK\r\n";
                 }
             }
@@ -1043,10 +1248,10 @@ namespace QUADATRA.StandIn
 
     /// <summary>
     /// The wireless adapter's own register frames on the serial link: FF, a length, then the
-    /// command, a byte above 127 sent as FE and the byte less 128. A one-byte command comes as
-    /// FE and the byte unchanged and reads a register (code less 75): reply 06, code, value. A
-    /// two-byte command writes the register (a code of 75 or more stands for code less 75):
-    /// reply 06.
+    /// command, a byte above 127 sent as FE and the byte less 128. A code of 75 or more names
+    /// the register at code less 75, a smaller code the register of that number. A one-byte
+    /// command comes as FE and the byte unchanged and reads the register: reply 06, code, value.
+    /// A two-byte command writes it: reply 06.
     /// </summary>
     public class WirelessAdapter
     {

@@ -63,8 +63,11 @@ namespace QUADATRA.Tests
             // the stand-in's channel 1: 120 mV offset and a 400 mV, 1 Hz sine
             Assert.InRange(ch1.Max(), 500, 540);
             Assert.InRange(ch1.Min(), -300, -260);
+            Assert.True(UI.WaitFor(() => UI.Find<RadioButton>(unit.Main, "acqDataTXenableRB").Checked));
             unit.Click("StreammingOfftoolStripButton");
             Assert.False(unit.Main.commandHandler.acquisition);
+            unit.Header();
+            Assert.True(UI.WaitFor(() => !UI.Find<RadioButton>(unit.Main, "acqDataTXenableRB").Checked));
 
             int[] first = packetsIn(Path.Combine(dir, "run_1.binary"));
             Assert.True(first[0] >= 1 && first[1] > first[0]);

@@ -99,35 +99,33 @@ namespace QUADATRA.Tests
         }
 
         [Fact]
-        public void IntegrityCheckPassesWholeFilesAndReportsACutOne()
+        public void IntegrityCheckPassesRecordedFilesAndReportsACutOne()
         {
-            // SD card files hold header pages of 1024 bytes: the unit's header as the program reads it
-            CommandType read = new CommandType(ToolCommand.RS232_GetHeader, 2, ConstDefinition.HEADER_BYTE_SIZE);
-            Assert.True(UI.Get(() => unit.Main.commandHandler.executeCommand(read)) && read.actualReceivedChecksumOK);
-            byte[] page = new byte[ConstDefinition.SAVED_HEADER_PAGE_SIZE * 512];
-            Array.Copy(read.inBuff, page, read.inBuff.Length);
-            byte[] whole = page.Concat(page).Concat(page).ToArray();
-            string good = Path.GetTempFileName(), cut = Path.GetTempFileName();
-            File.WriteAllBytes(good, whole);
-            File.WriteAllBytes(cut, whole.Take(1024).Concat(whole.Skip(1024 + 300)).ToArray());
+            // the unit's SD card files: header pages of 1024 bytes, each followed by a block of samples
+            string[] recorded = unit.Recorded();
+            Assert.Equal(2, recorded.Length);
+            byte[] first = File.ReadAllBytes(recorded[0]);
+            Assert.Equal(2 * 182 * 512, first.Length);
+            string cut = Path.GetTempFileName();
+            File.WriteAllBytes(cut, first.Take(1024).Concat(first.Skip(1024 + 300)).ToArray());
 
             MergeBinFilesForm form = unit.Main.mergeBinFilesForm;
             UI.Run(() =>
             {
                 form.Show();
-                form.fileNames = new[] { good };
+                form.fileNames = recorded;
                 UI.Press(form, "contBT");
             });
             Assert.Contains("checked successfully", UI.TakeMessages());
             UI.Run(() =>
             {
-                form.fileNames = new[] { good, cut };
+                form.fileNames = new[] { cut };
                 UI.Press(form, "contBT");
                 form.Hide();
             });
             Assert.Contains("some files with integrity problem", UI.TakeMessages());
             string log = UI.Get(() => UI.Find<RichTextBox>(form, "logWindowRichTextBox").Text);
-            Assert.Contains("Header flags do NOT match, skip 724 bytes", log);
+            Assert.Contains("Header flags do NOT match", log);
             Assert.False(UI.Get(() => form.integrityCheckBannerForm.Visible));
         }
 

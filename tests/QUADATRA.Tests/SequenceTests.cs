@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,17 +15,49 @@ namespace QUADATRA.Tests
             this.unit = unit;
         }
 
+        /// <summary>
+        /// Gets the header until the main window shows what is awaited.
+        /// </summary>
+        private bool shows(Func<bool> display, int seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            do
+            {
+                unit.Header();
+                if (UI.WaitFor(display, 1000))
+                    return true;
+            } while (DateTime.Now < end);
+            return false;
+        }
+
         [Fact]
-        public void SequenceIsDownloadedStartedAndStopped()
+        public void SequenceRunsFromTheNamedFrameUntilStopped()
         {
             ProcessSetupForm form = unit.Main.processSetupForm;
+            Func<string, bool> lit = name => UI.Find<RadioButton>(unit.Main, name).Checked;
+            Func<string> frame = () => UI.Find<TextBox>(unit.Main, "seqFrameIndexTextBox").Text;
             UI.Run(() =>
             {
                 form.Show();
+                UI.Press(form, "button1");      // Clear ALL frames
+                Unit.Frame(form, 0, true, "1 kHz", 60, "/seq/zero");
+                Unit.Frame(form, 1, true, "1 kHz", 2, "/seq/one");
+                Unit.Frame(form, 2, false, "1 kHz", 60, "");
+                UI.Find<RadioButton>(form, "immediateBT").Checked = true;
+                UI.Find<NumericUpDown>(form, "startingIndexUD").Value = 1;
                 UI.Press(form, "downloadBT");
                 UI.Press(form, "startSeqButton");
-                UI.Press(form, "stopSeqButton");
+                UI.Find<RadioButton>(form, "definedRB").Checked = true;
+                form.Hide();
             });
+            Assert.True(shows(() => lit("seqEnabledRB") && frame() == "1" && lit("acquONradioButton"), 10));
+            Assert.StartsWith("/seq/one", unit.Text("sdFileNametextBox"));
+            // the idle frame comes 10 s after the acquiring one ends
+            Assert.True(shows(() => frame() == "2" && !lit("acquONradioButton"), 20));
+            UI.Run(() => { form.Show(); UI.Press(form, "stopSeqButton"); form.Hide(); });
+            Assert.True(shows(() => !lit("seqEnabledRB"), 5));
+            Assert.True(File.Exists(Path.Combine(unit.SdCard, "seq", "one_1.binary")));
+            Assert.False(File.Exists(Path.Combine(unit.SdCard, "seq", "zero_1.binary")));
             Assert.DoesNotContain("No correct response", UI.TakeMessages());
         }
 

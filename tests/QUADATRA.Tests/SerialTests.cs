@@ -78,6 +78,7 @@ namespace QUADATRA.Tests
         public void LocalWirelessNetworkSearchFindsAndSelectsTheUnit()
         {
             WirelessNetworkForm network = unit.Main.wirelessNetworkForm;
+            setAdapterHost(network, "0200");
             unit.Menu("wirelessNetworkToolStripMenuItem");
             UI.Run(() => UI.Press(network, "findNetworkButton"));
             string[] units = UI.Get(() => UI.Find<ListBox>(network, "wirelessNetworkListBox").Items.Cast<string>().ToArray());
@@ -91,6 +92,22 @@ namespace QUADATRA.Tests
                 network.Hide();
             });
             Assert.Contains("(network ID 0x1234) is established successfully", UI.TakeMessages());
+            // the unit sends to the adapter it was selected from
+            unit.Header();
+            Assert.True(UI.WaitFor(() => UI.Find<TextBox>(unit.Main, "desinationnetworkTextBox").Text == "0200"));
+            setAdapterHost(network, "0100");
+            UI.TakeMessages();
+        }
+
+        private static void setAdapterHost(WirelessNetworkForm network, string address)
+        {
+            UI.When("Wireless adapter setting", form =>
+            {
+                UI.Find<TextBox>(form, "hostAddressTB").Text = address;
+                UI.Find<Button>(form, "setBT").PerformClick();
+                form.Close();
+            });
+            UI.Run(() => UI.Field<ToolStripItem>(network, "wirelessAdaptorToolStripMenuItem").PerformClick());
         }
     }
 }

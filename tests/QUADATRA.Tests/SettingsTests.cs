@@ -36,6 +36,11 @@ namespace QUADATRA.Tests
 
             apply(true, 3, false);           // fluxgate with an ordinary rate is refused
             Assert.Contains("With Fluxgate ENABLED, this sampling frequency setting is invalid.", UI.TakeMessages());
+            apply(true, 9, false);           // FG 1kHz: the fluxgate's rate too
+            unit.Header();
+            UI.Run(() => unit.Main.fgForm.Show());
+            Assert.Equal("1000", UI.Get(() => UI.Find<TextBox>(unit.Main.fgForm, "frequencyTB").Text));
+            UI.Run(() => unit.Main.fgForm.Hide());
             apply(false, 3, false);          // back to 1 kHz, gain 1
             Assert.Equal(1000u, unit.Header().sampling_frequency);
             Assert.Equal("", UI.TakeMessages());

@@ -14,7 +14,7 @@ namespace QUADATRA.Tests
     /// <summary>
     /// One GUI thread for all tests. A timer on it plays the user in front of the dialogs that
     /// the program opens: a handler registered for a dialog's title runs once when the dialog is
-    /// up, and message boxes are read and closed.
+    /// up, and other message boxes are read and closed.
     /// </summary>
     public static class UI
     {
@@ -123,16 +123,6 @@ namespace QUADATRA.Tests
                     {
                         continue;
                     }
-                    if (form.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        lock (Messages)
-                        {
-                            Messages.Add(form.Text + ": " + (text != null ? text.GetValue(form) : ""));
-                        }
-                        form.Close();
-                        continue;
-                    }
                     Action<Form> handler = null;
                     lock (handlers)
                     {
@@ -148,6 +138,15 @@ namespace QUADATRA.Tests
                     if (handler != null)
                     {
                         invoker.BeginInvoke(handler, form);
+                    }
+                    else if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        lock (Messages)
+                        {
+                            Messages.Add(form.Text + ": " + (text != null ? text.GetValue(form) : ""));
+                        }
+                        form.Close();
                     }
                     else if (form.Modal)
                     {

@@ -19,6 +19,8 @@ namespace QUADATRA.Tests
         public readonly int Port;
         public readonly mainForm Main;
         public readonly string SerialPort;
+        private static int started;
+        public readonly string SdCard = Path.Combine(Path.GetTempPath(), "quadatra-sd-" + Guid.NewGuid().ToString("N"));
 
         public Unit() : this(false)
         {
@@ -31,11 +33,11 @@ namespace QUADATRA.Tests
         /// </summary>
         protected Unit(bool serial)
         {
-            // the program takes ports up to 32767
-            Port = 20000 + System.Diagnostics.Process.GetCurrentProcess().Id % 12000;
+            // the program takes ports up to 32767; each stand-in of a run gets its own
+            Port = 20000 + System.Diagnostics.Process.GetCurrentProcess().Id % 4000 * 3 + started++;
             string configuration = new DirectoryInfo(Environment.CurrentDirectory).Parent.Name;
             string exe = Path.GetFullPath(Path.Combine(Environment.CurrentDirectory, "../../../../../stubs/UnitStandIn/bin", configuration, "net48/UnitStandIn.exe"));
-            Process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + (serial ? " --pty" : ""))
+            Process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + (serial ? " --pty" : "") + " --sd \"" + SdCard + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -142,10 +144,73 @@ namespace QUADATRA.Tests
             return savedRun;
         }
 
+        /// <summary>
+        /// Saves frame index of the acquisition sequence setting: acquiring channels 1-5 from
+        /// the sensors at rate into the SD file name, or idle, for seconds.
+        /// </summary>
+        public static void Frame(ProcessSetupForm form, int index, bool acquire, string rate, int seconds, string name)
+        {
+            UI.Find<NumericUpDown>(form, "frameIndexUD").Value = index;
+            UI.Find<RadioButton>(form, acquire ? "AcquireModeRadioButton" : "IdleRadioButton").Checked = true;
+            if (acquire)
+            {
+                for (int ch = 1; ch <= 6; ch++)
+                    UI.Find<CheckBox>(form, "ch" + ch + "EnableCheckBox").Checked = ch <= 5;
+                UI.Find<CheckBox>(form, "FluxgateCB").Checked = false;
+                UI.Find<RadioButton>(form, "inputSensorRB").Checked = true;
+            }
+            UI.Find<ComboBox>(form, "samplingFreqcomboBox").SelectedItem = rate;
+            UI.Find<NumericUpDown>(form, "dTimeHourUD").Value = 0;
+            UI.Find<NumericUpDown>(form, "dTimeMinUD").Value = seconds / 60;
+            UI.Find<NumericUpDown>(form, "dTimeSecUD").Value = seconds % 60;
+            UI.Find<TextBox>(form, "sdFileNametextBox").Text = name;
+            UI.Find<TextBox>(form, "sdFileSizetextBox").Text = "100";
+            UI.Press(form, "saveCurrentFrameButton");
+        }
+
+        private string[] recorded;
+
+        /// <summary>
+        /// The SD card files of a one-frame acquisition sequence, 4 s at 4 kHz into files of two
+        /// header blocks each (made once); then the unit is set back to 1 kHz.
+        /// </summary>
+        public string[] Recorded()
+        {
+            if (recorded == null)
+            {
+                ProcessSetupForm form = Main.processSetupForm;
+                UI.Run(() =>
+                {
+                    form.Show();
+                    UI.Press(form, "button1");      // Clear ALL frames
+                    Frame(form, 0, true, "4 kHz", 4, "/qc/line1");
+                    UI.Find<RadioButton>(form, "immediateBT").Checked = true;
+                    UI.Find<NumericUpDown>(form, "startingIndexUD").Value = 0;
+                    UI.Press(form, "downloadBT");
+                    UI.Press(form, "startSeqButton");
+                    UI.Find<RadioButton>(form, "definedRB").Checked = true;
+                    form.Hide();
+                });
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while ((Header().status & (1UL << 40)) != 0 && DateTime.Now < end)
+                    System.Threading.Thread.Sleep(500);
+                UI.Run(() =>
+                {
+                    UI.Find<ComboBox>(Main, "samplingFreqcomboBox").SelectedItem = "1 kHz";
+                    UI.Press(Main, "chSettingButton");
+                });
+                recorded = Directory.GetFiles(Path.Combine(SdCard, "qc")).OrderBy(f => f).ToArray();
+            }
+            return recorded;
+        }
+
         public void Dispose()
         {
             UI.Run(() => Main.Close());
             Process.Kill();
+            Process.WaitForExit();
+            if (Directory.Exists(SdCard))
+                Directory.Delete(SdCard, true);
         }
     }
 

@@ -54,6 +54,17 @@ namespace QUADATRA.Tests
         }
 
         [Fact]
+        public void AdhocGivesTheUnitItsOwnNetworkAndAddress()
+        {
+            JoinWifiForm form = unit.Main.joinWifiForm;
+            unit.Header();      // the network's name and address come from the unit's SN
+            UI.Run(() => { form.Show(); UI.Press(form, "adHocBT"); form.Hide(); });
+            string status = UI.Get(() => UI.Find<RichTextBox>(form, "wifiStatusWindowRichTextBox").Text);
+            Assert.Contains("SSID=\"VT820-12-0034\"", status);
+            Assert.Contains("IP addr=192.168.12.34  SubNet=255.255.0.0  Gateway=192.168.12.1", status);
+        }
+
+        [Fact]
         public void SystemInformationApplyWritesTheCommentsAndKeepsTheSN()
         {
             SysInfoSettingForm form = unit.Main.sysInfoSettingForm;
