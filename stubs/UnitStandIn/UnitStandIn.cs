@@ -82,7 +82,6 @@ namespace QUADATRA.StandIn
         private HeaderStruct h;
         private TimeSpan clockOffset = TimeSpan.Zero;
         private bool acquiring;
-        private bool streaming;     // what is acquired goes to the link (status bit 29)
         private bool poweredOff;
         private uint packetCounter;
         private uint headerCounter;
@@ -223,6 +222,11 @@ namespace QUADATRA.StandIn
         private bool fluxgateEnabled
         {
             get { return (h.status & ConstDefinition.SYSTEM_STATUS_FLUXGAGE_IS_ENABLED) != 0; }
+        }
+
+        private bool streaming      // what is acquired goes to the link
+        {
+            get { return (h.status & ConstDefinition.mask_BIT29_ACQ_ENABLE_MSG) != 0; }
         }
 
         private void setBit(ulong mask, bool on)
@@ -854,7 +858,6 @@ namespace QUADATRA.StandIn
                 if (acquiring)
                     return;
                 acquiring = true;
-                streaming = toLink;
                 setBit(ConstDefinition.mask_BIT0_ACQ_ON, true);
                 setBit(ConstDefinition.mask_BIT29_ACQ_ENABLE_MSG, toLink);
                 sdBlockLeft = 0;    // each acquisition starts with a header page
@@ -869,7 +872,6 @@ namespace QUADATRA.StandIn
                 lock (stateLock)
                 {
                     acquiring = false;
-                    streaming = false;
                     setBit(ConstDefinition.mask_BIT0_ACQ_ON, false);
                     setBit(ConstDefinition.mask_BIT29_ACQ_ENABLE_MSG, false);
                     closeSdFile();
@@ -925,8 +927,7 @@ namespace QUADATRA.StandIn
                 sdFile.Flush();
                 offset += n;
                 length -= n;
-                long used = sdTotalSectors - h.SD_freeSpace + (n + 511) / 512;
-                h.SD_freeSpace = (uint)(sdTotalSectors - used);
+                h.SD_freeSpace -= (uint)((n + 511) / 512);
                 h.SD_percent_freeSpace = (byte)(h.SD_freeSpace * 100L / sdTotalSectors);
                 if (sdFile.Length >= h.SD_file_sector_size * 512L)
                     closeSdFile();

@@ -36,19 +36,11 @@ namespace QUADATRA.Tests
             ProcessSetupForm form = unit.Main.processSetupForm;
             Func<string, bool> lit = name => UI.Find<RadioButton>(unit.Main, name).Checked;
             Func<string> frame = () => UI.Find<TextBox>(unit.Main, "seqFrameIndexTextBox").Text;
-            UI.Run(() =>
+            unit.StartSequence(1, f =>
             {
-                form.Show();
-                UI.Press(form, "button1");      // Clear ALL frames
-                Unit.Frame(form, 0, true, "1 kHz", 60, "/seq/zero");
-                Unit.Frame(form, 1, true, "1 kHz", 2, "/seq/one");
-                Unit.Frame(form, 2, false, "1 kHz", 60, "");
-                UI.Find<RadioButton>(form, "immediateBT").Checked = true;
-                UI.Find<NumericUpDown>(form, "startingIndexUD").Value = 1;
-                UI.Press(form, "downloadBT");
-                UI.Press(form, "startSeqButton");
-                UI.Find<RadioButton>(form, "definedRB").Checked = true;
-                form.Hide();
+                Unit.Frame(f, 0, true, "1 kHz", 60, "/seq/zero");
+                Unit.Frame(f, 1, true, "1 kHz", 2, "/seq/one");
+                Unit.Frame(f, 2, false, "1 kHz", 60, "");
             });
             Assert.True(shows(() => lit("seqEnabledRB") && frame() == "1" && lit("acquONradioButton"), 10));
             Assert.StartsWith("/seq/one", unit.Text("sdFileNametextBox"));

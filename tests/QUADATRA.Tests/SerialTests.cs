@@ -60,16 +60,7 @@ namespace QUADATRA.Tests
         [Fact]
         public void WirelessAdapterAddressBeyond16BitsIsRefused()
         {
-            bool stillOpen = false;
-            UI.When("Wireless adapter setting", form =>
-            {
-                UI.Find<TextBox>(form, "hostAddressTB").Text = "12345";
-                UI.Find<Button>(form, "setBT").PerformClick();
-                stillOpen = form.Visible;
-                form.Close();
-            });
-            UI.Run(() => UI.Field<ToolStripItem>(unit.Main.wirelessNetworkForm, "wirelessAdaptorToolStripMenuItem").PerformClick());
-            Assert.True(stillOpen);
+            Assert.True(setAdapterHost(unit.Main.wirelessNetworkForm, "12345"));
             Assert.Contains("it should be a 16-bit hex number", UI.TakeMessages());
             Assert.True(UI.Get(() => unit.Main.Visible && UI.TakesInput(unit.Main)));
         }
@@ -99,15 +90,22 @@ namespace QUADATRA.Tests
             UI.TakeMessages();
         }
 
-        private static void setAdapterHost(WirelessNetworkForm network, string address)
+        /// <summary>
+        /// Sets the adapter's host address in its setting dialog; whether the dialog was still
+        /// open after Set.
+        /// </summary>
+        private static bool setAdapterHost(WirelessNetworkForm network, string address)
         {
+            bool stillOpen = false;
             UI.When("Wireless adapter setting", form =>
             {
                 UI.Find<TextBox>(form, "hostAddressTB").Text = address;
                 UI.Find<Button>(form, "setBT").PerformClick();
+                stillOpen = form.Visible;
                 form.Close();
             });
             UI.Run(() => UI.Field<ToolStripItem>(network, "wirelessAdaptorToolStripMenuItem").PerformClick());
+            return stillOpen;
         }
     }
 }

@@ -168,6 +168,27 @@ namespace QUADATRA.Tests
             UI.Press(form, "saveCurrentFrameButton");
         }
 
+        /// <summary>
+        /// Clears all frames of the acquisition sequence setting, saves the frames, downloads
+        /// them and starts the sequence at once from frame first.
+        /// </summary>
+        public void StartSequence(int first, Action<ProcessSetupForm> frames)
+        {
+            ProcessSetupForm form = Main.processSetupForm;
+            UI.Run(() =>
+            {
+                form.Show();
+                UI.Press(form, "button1");      // Clear ALL frames
+                frames(form);
+                UI.Find<RadioButton>(form, "immediateBT").Checked = true;
+                UI.Find<NumericUpDown>(form, "startingIndexUD").Value = first;
+                UI.Press(form, "downloadBT");
+                UI.Press(form, "startSeqButton");
+                UI.Find<RadioButton>(form, "definedRB").Checked = true;
+                form.Hide();
+            });
+        }
+
         private string[] recorded;
 
         /// <summary>
@@ -178,19 +199,7 @@ namespace QUADATRA.Tests
         {
             if (recorded == null)
             {
-                ProcessSetupForm form = Main.processSetupForm;
-                UI.Run(() =>
-                {
-                    form.Show();
-                    UI.Press(form, "button1");      // Clear ALL frames
-                    Frame(form, 0, true, "4 kHz", 4, "/qc/line1");
-                    UI.Find<RadioButton>(form, "immediateBT").Checked = true;
-                    UI.Find<NumericUpDown>(form, "startingIndexUD").Value = 0;
-                    UI.Press(form, "downloadBT");
-                    UI.Press(form, "startSeqButton");
-                    UI.Find<RadioButton>(form, "definedRB").Checked = true;
-                    form.Hide();
-                });
+                StartSequence(0, form => Frame(form, 0, true, "4 kHz", 4, "/qc/line1"));
                 DateTime end = DateTime.Now.AddSeconds(20);
                 while ((Header().status & (1UL << 40)) != 0 && DateTime.Now < end)
                     System.Threading.Thread.Sleep(500);
