@@ -177,7 +177,7 @@ namespace QUADATRA
                     }
                     if ((tmp3 & tmp2) == 0x3000)
                     {
-                        computedHeader.gain[k][1] = 62;
+                        computedHeader.gain[k][1] = theHeader.fpga_version >= 0x40 ? 62 : 64;
                     }
                    
                     tmp3 = tmp3 >> 2;
