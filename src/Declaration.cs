@@ -194,9 +194,9 @@ namespace QUADATRA
             }
         }
         /// <summary>
-        /// Builds new gain and filter arrays, so the copy shares neither with the source. The
-        /// source must hold NUM_OF_CH rows of two gain values and NUM_OF_CH filters, and a null
-        /// source throws.
+        /// Builds new gain, filter and DA_offset arrays, so the copy shares none with the source.
+        /// The source must hold NUM_OF_CH rows of two gain values, NUM_OF_CH filters and NUM_OF_CH
+        /// offsets, and a null source throws.
         /// </summary>
         public ComputedHeader(ComputedHeader myComputedHeader)
         {
@@ -212,6 +212,14 @@ namespace QUADATRA
             SSID_name = myComputedHeader.SSID_name;
             wifi_pw = myComputedHeader.wifi_pw;
             server_ip = myComputedHeader.server_ip;
+            local_ip = myComputedHeader.local_ip;
+            FG_accX = myComputedHeader.FG_accX;
+            FG_accY = myComputedHeader.FG_accY;
+            FG_accZ = myComputedHeader.FG_accZ;
+            FG_pressure = myComputedHeader.FG_pressure;
+            FG_compensation_X = myComputedHeader.FG_compensation_X;
+            FG_compensation_Y = myComputedHeader.FG_compensation_Y;
+            FG_compensation_Z = myComputedHeader.FG_compensation_Z;
 
             gain = new int[ConstDefinition.NUM_OF_CH][];
             for (int ch = 0; ch < ConstDefinition.NUM_OF_CH; ch++)
@@ -222,9 +230,11 @@ namespace QUADATRA
             }
 
             filter = new int[ConstDefinition.NUM_OF_CH];
+            DA_offset = new double[ConstDefinition.NUM_OF_CH];
             for (int ch = 0; ch < ConstDefinition.NUM_OF_CH; ch++)
             {
                 filter[ch] = myComputedHeader.filter[ch];
+                DA_offset[ch] = myComputedHeader.DA_offset[ch];
             }
         }
     }
