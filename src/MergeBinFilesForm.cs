@@ -82,6 +82,11 @@ namespace QUADATRA
 
         private void button2_Click( object sender, EventArgs e )
         {
+            if ( fileNames == null || string.IsNullOrEmpty( saveFileDialog1.FileName ) )
+            {
+                return;
+            }
+
             this.Cursor = Cursors.WaitCursor;
 
             // Sources are appended in selection order, byte for byte, and an existing output file
@@ -126,6 +131,11 @@ namespace QUADATRA
 
         private void contBT_Click( object sender, EventArgs e )
         {
+            if ( fileNames == null )
+            {
+                return;
+            }
+
             logWindowRichTextBox.SelectionColor = Color.Black;
             logWindowRichTextBox.AppendText( "Data file integrity check begin ...\r\n" );
 
@@ -362,6 +372,8 @@ namespace QUADATRA
                                     logWindowRichTextBox.AppendText( "            No enough sample data in this block, continue with the next file ... \r\n" );
 
                                     fileSt.Close();
+
+                                    problemHappened |= isProblemFile[i];
 
                                     i++;
 

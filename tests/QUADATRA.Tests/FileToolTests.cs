@@ -25,6 +25,10 @@ namespace QUADATRA.Tests
             UI.Run(() =>
             {
                 form.Show();
+                // with no source chosen, neither the merge nor the integrity check runs
+                form.fileNames = null;
+                UI.Press(form, "button2");
+                UI.Press(form, "contBT");
                 form.fileNames = new[] { saved, saved };
                 UI.Field<SaveFileDialog>(form, "saveFileDialog1").FileName = merged;
                 UI.Press(form, "button2");
@@ -121,11 +125,23 @@ namespace QUADATRA.Tests
             {
                 form.fileNames = new[] { cut };
                 UI.Press(form, "contBT");
-                form.Hide();
             });
             Assert.Contains("some files with integrity problem", UI.TakeMessages());
             string log = UI.Get(() => UI.Find<RichTextBox>(form, "logWindowRichTextBox").Text);
             Assert.Contains("Header flags do NOT match", log);
+
+            // a flawed file whose last block continues into the next file still fails the run
+            int split = 182 * 512 + 1024 + 40000;
+            string flawed = Path.GetTempFileName(), rest = Path.GetTempFileName();
+            File.WriteAllBytes(flawed, new byte[4].Concat(first.Take(split)).ToArray());
+            File.WriteAllBytes(rest, first.Skip(split).Concat(File.ReadAllBytes(recorded[1])).ToArray());
+            UI.Run(() =>
+            {
+                form.fileNames = new[] { flawed, rest };
+                UI.Press(form, "contBT");
+                form.Hide();
+            });
+            Assert.Contains("some files with integrity problem", UI.TakeMessages());
             Assert.False(UI.Get(() => form.integrityCheckBannerForm.Visible));
         }
 
