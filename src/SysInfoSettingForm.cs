@@ -506,6 +506,12 @@ namespace QUADATRA
                         return;
                         }
                     }
+                    else
+                    {
+                        MessageBox.Show("No correct response received from Unit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.Cursor = Cursors.Default;
+                        return;
+                    }
 
                     // Leaves 200 ms between the main write and the comments write.
                     Thread.Sleep(200);
@@ -519,6 +525,12 @@ namespace QUADATRA
                             this.Cursor = Cursors.Default;
                             return;
                         }
+                    }
+                    else
+                    {
+                        MessageBox.Show("No correct response received from Unit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.Cursor = Cursors.Default;
+                        return;
                     }
                
                 ////Automatic reload
