@@ -899,6 +899,14 @@ namespace QUADATRA
             transferError |= !sendWICommand(wi_command_bytes, 1, wi_in_buffer, 3);
             byte should_ack = wi_in_buffer[2];
             
+            if (transferError)
+            {
+                MessageBox.Show("Error: operation failed, communication error.", "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Cursor = Cursors.Default;
+                return;
+            }
+
             // Must follow the reads above: the SET_WIRELESS_ID command below carries this host
             // address.
             hostAddress = hostAddr;
