@@ -574,10 +574,15 @@ namespace QUADATRA
                                     mainForm.comm_packet_error = true;
                                     // Resynchronise by sliding a 4-byte window one byte at a time
                                     // until "KMSH" or "KMSD" lines up. If no byte is ready, the
-                                    // window shifts without a new byte, and the loop spins until
+                                    // window waits for a new byte, and the loop spins until
                                     // data arrives or acquisition stops.
                                     do
                                     {
+                                        if (comm_bytes_ready_num() < 1)
+                                        {
+                                            Thread.Sleep(1);
+                                            continue;
+                                        }
                                         for (i = 0; i < 3; i++)
                                         {
                                             onePacketDataBuf[i] = onePacketDataBuf[i + 1];
