@@ -248,9 +248,13 @@ namespace QUADATRA
                    flag3 = true;
                 }
 
-                // flag31 has no empty-window guard, unlike flag11. A second window with start
-                // equal to stop still produces a stop edge at that time of day.
-                if (currentTime.Hour > streamStopHour1)
+                // flag31 has the same empty-window guard as flag11. A second window with start
+                // equal to stop never produces a stop edge of its own.
+                if ((streamStartHour1 == streamStopHour1 && streamStartMin1 == streamStopMin1 && streamStartSec1 == streamStopSec1))
+                {
+                    flag31 = false;
+                }
+                else if (currentTime.Hour > streamStopHour1)
                 {
                     flag31 = true;
                 }

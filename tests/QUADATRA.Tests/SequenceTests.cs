@@ -57,8 +57,7 @@ namespace QUADATRA.Tests
         public void StreamingWindowStartsAndStopsStreaming()
         {
             ProcessSetupForm form = unit.Main.processSetupForm;
-            DateTime start = DateTime.Now.AddSeconds(4), stop = start.AddSeconds(4);
-            UI.Run(() =>
+            void apply(DateTime start, DateTime stop) => UI.Run(() =>
             {
                 form.Show();
                 UI.Find<NumericUpDown>(form, "streamStartHourUD").Value = start.Hour;
@@ -70,6 +69,12 @@ namespace QUADATRA.Tests
                 UI.Press(form, "applyTimeBT");
                 form.Hide();
             });
+            // a window already open streams at once; the empty second window does not stop it
+            apply(DateTime.Now.AddSeconds(-2), DateTime.Now.AddSeconds(4));
+            Assert.True(UI.WaitFor(() => unit.Main.commandHandler.acquisition, 5000));
+            Assert.True(UI.WaitFor(() => !unit.Main.commandHandler.acquisition, 15000));
+
+            apply(DateTime.Now.AddSeconds(4), DateTime.Now.AddSeconds(8));
             Assert.True(UI.WaitFor(() => unit.Main.commandHandler.acquisition, 15000));
             Assert.True(UI.WaitFor(() => !unit.Main.commandHandler.acquisition, 15000));
             UI.Run(() =>
