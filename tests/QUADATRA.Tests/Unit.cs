@@ -199,6 +199,7 @@ namespace QUADATRA.Tests
         {
             if (recorded == null)
             {
+                Header();       // a unit without time gets the PC time now, not in the frame
                 StartSequence(0, form => Frame(form, 0, true, "4 kHz", 4, "/qc/line1"));
                 DateTime end = DateTime.Now.AddSeconds(20);
                 while ((Header().status & (1UL << 40)) != 0 && DateTime.Now < end)
