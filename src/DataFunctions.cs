@@ -89,7 +89,7 @@ namespace QUADATRA
             // Note: there is a bug in the VALVATRO (hardware-software interface) for computing
             // num_of_data_bytes_per_header. Therefore, we have to compute it here explicitely
             // if the SD_AD_data_sector_size_per_header != 0 and the block is not from Quick_Look
-            if (theHeader.SD_AD_data_sector_size_per_header != 0 && (theHeader.status& ConstDefinition.SYSTEM_STATUS_FRAME_FROM_QUICK_LOOK) == 0 && (theHeader.status & 0x0040000000000000UL) == 0)
+            if (theHeader.SD_AD_data_sector_size_per_header != 0 && (theHeader.status& ConstDefinition.SYSTEM_STATUS_FRAME_FROM_QUICK_LOOK) == 0 && (theHeader.status & ConstDefinition.mask_BIT54_INDICATION_FG_CONNECTED) == 0)
             {
                 theHeader.num_of_data_bytes_per_header = theHeader.SD_AD_data_sector_size_per_header * 512U;
             }

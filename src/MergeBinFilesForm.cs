@@ -311,7 +311,7 @@ namespace QUADATRA
                                         logWindowRichTextBox.AppendText( "time not updated yet." );
                                     }
 
-                                    if ( ( theHeader.status & 0x00080000 ) != 0 )
+                                    if ( ( theHeader.status & ConstDefinition.mask_BIT19 ) != 0 )
                                     {
                                         logWindowRichTextBox.SelectionColor = Color.Red;
                                         logWindowRichTextBox.AppendText( " Data overrun happened in the above data block." );

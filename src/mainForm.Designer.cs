@@ -95,7 +95,7 @@ namespace QUADATRA
 					{
 						dataFunctions.retrieveHeaderFromBuffer(ref ct.inBuff, ct.inBuff.Length, ref commandHandler.theHeader, ref commandHandler.computedHeader);
 						commandHandler.theHeader_display = commandHandler.theHeader;
-						if (((commandHandler.theHeader.status & 0x2) == 0) && ((commandHandler.theHeader.status & 0x8000000000000) == 0))
+						if (((commandHandler.theHeader.status & ConstDefinition.mask_BIT1_TIME_SYNC) == 0) && ((commandHandler.theHeader.status & 0x8000000000000) == 0))
 						{
 							//autoSeqSettingCommand
 							commandHandler.executeCommand(new CommandType(ToolCommand.WRITE_TYPE, CMD_Response.TYPE_AUTO_SEQ_SETTING));

@@ -687,22 +687,22 @@ namespace QUADATRA
 
                         // Status bits 10 to 15 (0x400 to 0x8000) are the rail flags for channels 1
                         // to 6.
-                        ch1RailRadioButton.Checked = ((commandHandler.theHeader_display.status & 0x400) != 0);
+                        ch1RailRadioButton.Checked = ((commandHandler.theHeader_display.status & ConstDefinition.SYSTEM_STATUS_FLAG_OVERRANGE_COMP1) != 0);
                         ch1RailRadioButton.ForeColor = ch1RailRadioButton.Checked ? Color.Red : Color.Black;
 
-                        ch2RailRadioButton.Checked = ((commandHandler.theHeader_display.status & 0x800) != 0);
+                        ch2RailRadioButton.Checked = ((commandHandler.theHeader_display.status & ConstDefinition.SYSTEM_STATUS_FLAG_OVERRANGE_COMP2) != 0);
                         ch2RailRadioButton.ForeColor = ch2RailRadioButton.Checked ? Color.Red : Color.Black;
 
-                        ch3RailRadioButton.Checked = ((commandHandler.theHeader_display.status & 0x1000) != 0);
+                        ch3RailRadioButton.Checked = ((commandHandler.theHeader_display.status & ConstDefinition.SYSTEM_STATUS_FLAG_OVERRANGE_COMP3) != 0);
                         ch3RailRadioButton.ForeColor = ch3RailRadioButton.Checked ? Color.Red : Color.Black;
 
-                        ch4RailRadioButton.Checked = ((commandHandler.theHeader_display.status & 0x2000) != 0);
+                        ch4RailRadioButton.Checked = ((commandHandler.theHeader_display.status & ConstDefinition.SYSTEM_STATUS_FLAG_OVERRANGE_COMP4) != 0);
                         ch4RailRadioButton.ForeColor = ch4RailRadioButton.Checked ? Color.Red : Color.Black;
 
-                        ch5RailRadioButton.Checked = ((commandHandler.theHeader_display.status & 0x4000) != 0);
+                        ch5RailRadioButton.Checked = ((commandHandler.theHeader_display.status & ConstDefinition.SYSTEM_STATUS_FLAG_OVERRANGE_COMP5) != 0);
                         ch5RailRadioButton.ForeColor = ch5RailRadioButton.Checked ? Color.Red : Color.Black;
 
-                        ch6RailRadioButton.Checked = ((commandHandler.theHeader_display.status & 0x8000) != 0);
+                        ch6RailRadioButton.Checked = ((commandHandler.theHeader_display.status & ConstDefinition.SYSTEM_STATUS_FLAG_OVERRANGE_COMP6) != 0);
                         ch6RailRadioButton.ForeColor = ch6RailRadioButton.Checked ? Color.Red : Color.Black;
 
 
