@@ -157,7 +157,7 @@ namespace QUADATRA
             catch (Exception ex)
             {
                 // Parse failures, a zero chEnabled and communication exceptions all end here.
-                MessageBox.Show("Please check the input format --- " + ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Please check the input format --- " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Cursor = Cursors.Default;
             }
 

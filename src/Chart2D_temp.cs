@@ -887,7 +887,7 @@ namespace QUADATRA
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Invalid input value --- " + ex.Message.ToString(),
+                    MessageBox.Show("Invalid input value --- " + ex.Message,
                         "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -956,7 +956,7 @@ namespace QUADATRA
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Invalid input values --- " + ex.Message.ToString(),
+                    MessageBox.Show("Invalid input values --- " + ex.Message,
                         "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -1322,7 +1322,7 @@ namespace QUADATRA
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Invalid input values --- " + ex.Message.ToString(),
+                MessageBox.Show("Invalid input values --- " + ex.Message,
                     "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -1369,7 +1369,7 @@ namespace QUADATRA
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Invalid input values --- " + ex.Message.ToString(),
+                MessageBox.Show("Invalid input values --- " + ex.Message,
                     "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

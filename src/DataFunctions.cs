@@ -479,7 +479,7 @@ namespace QUADATRA
                 }
                 catch (Exception err)
                 {
-                    sw.Write("% !!!!!!!!!! Header error, stop here; !!!!!!!!!! Reason: " + err.Message.ToString() + "\r\n");
+                    sw.Write("% !!!!!!!!!! Header error, stop here; !!!!!!!!!! Reason: " + err.Message + "\r\n");
                     return false;
                 }
             }

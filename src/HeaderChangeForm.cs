@@ -311,7 +311,7 @@ namespace QUADATRA
             }
             catch (Exception e)
             {
-                MessageBox.Show("Error: please check the header input format --- " + e.Message.ToString(), "Error",
+                MessageBox.Show("Error: please check the header input format --- " + e.Message, "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }

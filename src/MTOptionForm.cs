@@ -149,7 +149,7 @@ namespace QUADATRA
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Input format is invalid --- " + ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Input format is invalid --- " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }

@@ -70,7 +70,7 @@ namespace QUADATRA
         {
 
             // The save dialog opens in Processing\data two levels above the working directory.
-            String mainDirectory = Directory.GetParent( Environment.CurrentDirectory.ToString() ).ToString();
+            String mainDirectory = Directory.GetParent( Environment.CurrentDirectory ).ToString();
             mainDirectory = Directory.GetParent( mainDirectory ).ToString();
             saveFileDialog1.InitialDirectory = mainDirectory + "\\Processing\\data";
             if ( saveFileDialog1.ShowDialog() == DialogResult.OK )

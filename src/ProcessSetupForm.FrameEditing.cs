@@ -560,7 +560,7 @@ namespace QUADATRA
 			
 			}catch(Exception exp)
 			{
-				System.Windows.Forms.MessageBox.Show("Save failed --- "+exp.Message.ToString(),"Error",
+				System.Windows.Forms.MessageBox.Show("Save failed --- "+exp.Message,"Error",
 					System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error);
 			}
 

@@ -133,7 +133,7 @@ namespace QUADATRA
 				}
 				catch(Exception ex)
 				{
-					MessageBox.Show("The acquisition sequence file " + openFileDialog1.FileName + " does not have correct format --- " + ex.Message.ToString(),
+					MessageBox.Show("The acquisition sequence file " + openFileDialog1.FileName + " does not have correct format --- " + ex.Message,
 						"Error", 
 						MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
@@ -233,7 +233,7 @@ namespace QUADATRA
 			}
 			catch(Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString(),
+				MessageBox.Show(ex.Message,
 					"Error", 
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}

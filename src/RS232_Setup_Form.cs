@@ -199,7 +199,7 @@ namespace QUADATRA
                     }
                     catch (Exception ex)
                     { 
-                        MessageBox.Show(ex.Message.ToString(), "Error",
+                        MessageBox.Show(ex.Message, "Error",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
@@ -315,7 +315,7 @@ namespace QUADATRA
 
                 whichConnectionActivated = 0;
 
-                MessageBox.Show("Failed to initialize the serial port --- " + e.Message.ToString(), "Warning Message",
+                MessageBox.Show("Failed to initialize the serial port --- " + e.Message, "Warning Message",
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 return false;

@@ -559,7 +559,7 @@ namespace QUADATRA
                 // All field parsing happens before either command is sent, so one bad box cancels
                 // the whole write and lands here. Exceptions thrown by the commands land here too.
                 this.Cursor = Cursors.Default;
-                MessageBox.Show("Error: please check the input format --- " + open.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error: please check the input format --- " + open.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
 

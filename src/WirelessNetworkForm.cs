@@ -502,7 +502,7 @@ namespace QUADATRA
 			}
 			catch (Exception error)
 			{
-				MessageBox.Show("Error: no communication established with the wireless adaptor --- " + error.Message.ToString(),
+				MessageBox.Show("Error: no communication established with the wireless adaptor --- " + error.Message,
 					"Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}

@@ -786,7 +786,7 @@ namespace QUADATRA
             }
             catch (Exception E)
             {
-                MessageBox.Show("Invalid file path --- " + E.Message.ToString(), "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("Invalid file path --- " + E.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -969,7 +969,7 @@ namespace QUADATRA
             }
             catch (Exception e)
             {
-                MessageBox.Show("Error: " + e.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("Error: " + e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return false;
             }
 
@@ -1161,7 +1161,7 @@ namespace QUADATRA
             }
             catch(Exception E)
             {
-                System.Windows.Forms.MessageBox.Show("Error: communication error --- " + E.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                System.Windows.Forms.MessageBox.Show("Error: communication error --- " + E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return false;
             }
             return true;

@@ -38,7 +38,7 @@ namespace QUADATRA
             {
                 // Any parse failure, such as empty or non-numeric text, stops here before the
                 // cursor is changed.
-                MessageBox.Show("Invalid input value --- " + ex.Message.ToString(), "Error Message",
+                MessageBox.Show("Invalid input value --- " + ex.Message, "Error Message",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }  //catch

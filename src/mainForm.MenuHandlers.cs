@@ -714,7 +714,7 @@ namespace QUADATRA
 			{
 				this.Cursor = Cursors.Default;
 				if (err != null)
-					MessageBox.Show("Error: please check the input format --- " + err.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("Error: please check the input format --- " + err.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 
 			this.Cursor = Cursors.Default;
@@ -756,13 +756,13 @@ namespace QUADATRA
 
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
-					commandHandler.createNewFile(saveFileDialog1.FileName.ToString());
+					commandHandler.createNewFile(saveFileDialog1.FileName);
 				}
 				filePathTextBox.Text = commandHandler.filePath;
 			}
 			catch (Exception err)
 			{
-				MessageBox.Show("Error: please check the input format --- " + err.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show("Error: please check the input format --- " + err.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 

@@ -415,7 +415,7 @@ namespace QUADATRA
 
                 catch (Exception ie)
                 {
-                    MessageBox.Show("Invalid input value --- " + ie.Message.ToString(), "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Invalid input value --- " + ie.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             
@@ -482,7 +482,7 @@ namespace QUADATRA
                 }
                 catch (Exception ie)
                 {
-                    MessageBox.Show("Invalid input values --- " + ie.Message.ToString(), "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Invalid input values --- " + ie.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
 
@@ -764,7 +764,7 @@ namespace QUADATRA
             }
             catch (Exception ie)
             {
-                MessageBox.Show("Invalid input values --- " + ie.Message.ToString(), "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Invalid input values --- " + ie.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
         }
@@ -810,7 +810,7 @@ namespace QUADATRA
             }
             catch (Exception ie)
             {
-                MessageBox.Show("Invalid input values --- " + ie.Message.ToString(), "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Invalid input values --- " + ie.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
         }
@@ -980,7 +980,7 @@ namespace QUADATRA
                 }
                 catch (Exception ie)
                 {
-                    MessageBox.Show("Invalid input values --- " + ie.Message.ToString(), "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Invalid input values --- " + ie.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
 
