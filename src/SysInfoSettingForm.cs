@@ -493,20 +493,10 @@ namespace QUADATRA
                         }
                     }
                     sysWrite.receive_timeout = 5000;
-                    if (this.mainForm.commandHandler.executeCommand(sysWrite))
-                    {
-                        // A reply is good only with a valid checksum and a first byte equal to the
-                        // first byte sent. Otherwise the method returns here, skipping the
-                        // comments write and the reload. This check runs only when executeCommand
-                        // returns true.
-                        if(!sysWrite.actualReceivedChecksumOK||sysWrite.inBuff[0]!= sysWrite.outBuff[0])
-                        {
-                        MessageBox.Show("No correct response received from Unit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        this.Cursor = Cursors.Default;
-                        return;
-                        }
-                    }
-                    else
+                    // A reply is good only with a valid checksum and a first byte equal to the
+                    // first byte sent. Otherwise, or when the command fails, the method returns
+                    // here, skipping the comments write and the reload.
+                    if (!this.mainForm.commandHandler.executeCommand(sysWrite) || !sysWrite.actualReceivedChecksumOK || sysWrite.inBuff[0] != sysWrite.outBuff[0])
                     {
                         MessageBox.Show("No correct response received from Unit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.Cursor = Cursors.Default;
@@ -517,16 +507,7 @@ namespace QUADATRA
                     Thread.Sleep(200);
              ////Write User Comments to flash
                     sysWrite2.receive_timeout = 5000;
-                    if (this.mainForm.commandHandler.executeCommand(sysWrite2))
-                    {
-                        if (!sysWrite2.actualReceivedChecksumOK || sysWrite2.inBuff[0] != sysWrite2.outBuff[0])
-                        {
-                            MessageBox.Show("No correct response received from Unit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            this.Cursor = Cursors.Default;
-                            return;
-                        }
-                    }
-                    else
+                    if (!this.mainForm.commandHandler.executeCommand(sysWrite2) || !sysWrite2.actualReceivedChecksumOK || sysWrite2.inBuff[0] != sysWrite2.outBuff[0])
                     {
                         MessageBox.Show("No correct response received from Unit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.Cursor = Cursors.Default;
