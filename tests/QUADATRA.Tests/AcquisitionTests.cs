@@ -135,16 +135,11 @@ namespace QUADATRA.Tests
             UI.Run(() =>
             {
                 UI.Find<TextBox>(unit.Main, "cursorXTextBox").Text = UI.Find<TextBox>(unit.Main, "cursorYTextBox").Text = "";
-                raise(UI.Field<Control>(unit.Main, "chartPanel"), "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 200, 100, 0));
+                UI.Raise(UI.Field<Control>(unit.Main, "chartPanel"), "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 200, 100, 0));
             });
             Assert.InRange(double.Parse(unit.Text("cursorXTextBox")), 1e-9, unit.Main.xTimeSpan);
             Assert.Equal(UI.Field<double[][]>(unit.Main, "dataPoints")[unit.Main.displayChannelNum][200].ToString("G6"), unit.Text("cursorYTextBox"));
             UI.TakeMessages();
-        }
-
-        private static void raise(Control control, string method, EventArgs args)
-        {
-            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { args });
         }
 
         [Fact]
@@ -153,16 +148,16 @@ namespace QUADATRA.Tests
             TextBox threshold = UI.Get(() => UI.Find<TextBox>(unit.Main, "threshHoldTextBox"));
             double max = unit.Main.dataYMax[0], min = unit.Main.dataYMin[0];
             double step = 2.0 * (max - min) / unit.Main.yAxisLength;
-            UI.Run(() => { threshold.Text = "0"; raise(threshold, "OnKeyDown", new KeyEventArgs(Keys.Enter)); });
+            UI.Run(() => { threshold.Text = "0"; UI.Raise(threshold, "OnKeyDown", new KeyEventArgs(Keys.Enter)); });
             Assert.Equal(-step, unit.Main.threshHoldSetting, 9);
-            UI.Run(() => { threshold.Text = "99999"; raise(threshold, "OnKeyDown", new KeyEventArgs(Keys.Enter)); });
+            UI.Run(() => { threshold.Text = "99999"; UI.Raise(threshold, "OnKeyDown", new KeyEventArgs(Keys.Enter)); });
             Assert.Equal(max, unit.Main.threshHoldSetting);
 
             // U held: the threshold stays at the top of the range
             Button up = UI.Get(() => UI.Find<Button>(unit.Main, "thresholdUpButton"));
-            UI.Run(() => raise(up, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            UI.Run(() => UI.Raise(up, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
             System.Threading.Thread.Sleep(1200);
-            UI.Run(() => raise(up, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            UI.Run(() => UI.Raise(up, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
             Assert.Equal(max, unit.Main.threshHoldSetting);
             Assert.Equal(TimerEevenType.DO_NOTHING, unit.Main.timerEvent);
             Assert.Equal(max.ToString("G4"), UI.Get(() => threshold.Text));

@@ -107,7 +107,15 @@ namespace QUADATRA.Tests
         /// </summary>
         public static void Activate(Form form)
         {
-            typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+            Raise(form, "OnActivated", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Raises an event of the control through its protected On method, as its window would.
+        /// </summary>
+        public static void Raise(Control control, string method, EventArgs args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
         }
 
         /// <summary>

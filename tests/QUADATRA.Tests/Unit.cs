@@ -94,8 +94,7 @@ namespace QUADATRA.Tests
             {
                 // what a mouse click on a toolbar button raises
                 ToolStripItem item = UI.Field<ToolStripItem>(Main, toolStripButton);
-                typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
+                UI.Raise(item.Owner, "OnItemClicked", new ToolStripItemClickedEventArgs(item));
             });
         }
 
