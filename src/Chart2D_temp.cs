@@ -427,6 +427,7 @@ namespace QUADATRA
             //================= Threads =================
             
             newDataHandlerThread = new Thread(new ThreadStart(newDataHanlder));
+            newDataHandlerThread.IsBackground = true;
             newDataHandlerThread.Start();
 
             threshHoldTextBox.Text = threshHoldSetting.ToString("G4");
@@ -552,8 +553,9 @@ namespace QUADATRA
                 }
 
                 // Only valid channels are written and advance their write index. This counter is
-                // shared and grows on every call.
-                availableNewDataLength += myNewDataLength;
+                // shared with the handler thread, which takes from it, so both change it
+                // atomically.
+                Interlocked.Add(ref availableNewDataLength, myNewDataLength);
             }
         }
 
@@ -633,10 +635,10 @@ namespace QUADATRA
                                     v_end = v_end - sizeofDataBuffer;
 
                                 // Blocks until the writer has moved past v_end, so the scan never
-                                // compares a sample that has not arrived. feedNewData writes
-                                // nothing while stopDisplay is set, so during STOP this waits
-                                // until RUN.
-                                while (v_end == dataBufferFillIndex[normalModeTriggerChannel])
+                                // compares a sample that has not arrived, or until Auto is chosen.
+                                // feedNewData writes nothing while stopDisplay is set, or for a
+                                // channel reported invalid, so then this waits for RUN or Auto.
+                                while (v_end == dataBufferFillIndex[normalModeTriggerChannel] && !autoTriggerMode)
                                 {
                                     Thread.Sleep(10);
                                 }
@@ -656,10 +658,12 @@ namespace QUADATRA
                     Thread.Sleep(10);
                 }
 
-                // Axes and traces are redrawn here on this thread, using a Graphics from
-                // CreateGraphics.
-                if (graphic_repaint)
+                // Axes and traces are redrawn on the window thread, which owns the labels that
+                // DrawFixedPortionChart moves and runs the button handlers that also draw.
+                if (graphic_repaint && IsHandleCreated)
                 {
+                    Invoke((MethodInvoker)delegate
+                    {
                     System.Drawing.Graphics grfx = this.CreateGraphics();
                     System.Threading.Monitor.Enter(grfx);
                     DrawFixedPortionChart(grfx);
@@ -667,6 +671,7 @@ namespace QUADATRA
                     System.Threading.Monitor.Exit(grfx);
                     grfx.Dispose();
                     graphic_repaint = false;
+                    });
                 }
             }
         }
@@ -686,14 +691,14 @@ namespace QUADATRA
                 {
                     conversionStep =
                         (int)Math.Round(Math.Floor((double)availableNewDataLength / (double)dataXDecimationStep));
-                    availableNewDataLength -= conversionStep * dataXDecimationStep;
+                    Interlocked.Add(ref availableNewDataLength, -conversionStep * dataXDecimationStep);
 
                 }
                 else
                 {
                     conversionStep =
                         (int)Math.Round(Math.Floor((double)availableNewDataLength * (double)dataXExtendStep));
-                    availableNewDataLength -= availableNewDataLength;
+                    Interlocked.Add(ref availableNewDataLength, -conversionStep / dataXExtendStep);
                 }
 
                 Point[][] tempDisplayPoints = new Point[numOfCh][];
@@ -754,7 +759,7 @@ namespace QUADATRA
                                 // In extend mode the read index moves one sample every
                                 // dataXExtendStep columns, so with step 5, columns 0-4 show one
                                 // sample and columns 5-9 the next.
-                                if ((i > 0) && (i % dataXExtendStep == 0))
+                                if ((i + 1) % dataXExtendStep == 0)
                                     conversionDataBufferIndex[j] += 1;
                             }
 
@@ -978,7 +983,9 @@ namespace QUADATRA
                         if (dataPoints[i][j] < tempMin) tempMin = dataPoints[i][j];
                     }
                     // Adds a 10% margin on each side, so 0..100 becomes -10..110. A constant trace
-                    // leaves dataYMin equal to dataYMax.
+                    // keeps the current span, centred on its value (2.4 is twice 1.2, so the span
+                    // with its margins is the old one).
+                    if (tempMax == tempMin) { tempMax += (dataYMax[i] - dataYMin[i]) / 2.4; tempMin -= (dataYMax[i] - dataYMin[i]) / 2.4; }
                     dataYMin[i] = tempMin - (tempMax - tempMin) * 0.1;
                     dataYMax[i] = tempMax + (tempMax - tempMin) * 0.1;
                     channelMaxTextBoxs[i].Text = dataYMax[i].ToString("G4");
@@ -1062,6 +1069,7 @@ namespace QUADATRA
                         if (dataPoints[k][j] > tempMax) tempMax = dataPoints[k][j];
                         if (dataPoints[k][j] < tempMin) tempMin = dataPoints[k][j];
                     }
+                    if (tempMax == tempMin) { tempMax += (dataYMax[k] - dataYMin[k]) / 2.4; tempMin -= (dataYMax[k] - dataYMin[k]) / 2.4; }
                     dataYMin[k] = tempMin - (tempMax - tempMin) * 0.1;
                     dataYMax[k] = tempMax + (tempMax - tempMin) * 0.1;
                     channelMaxTextBoxs[k].Text = dataYMax[k].ToString("G4");

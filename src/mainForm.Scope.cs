@@ -58,11 +58,13 @@ namespace QUADATRA
         /// Copies myNewDataLength samples per valid channel into that channel's ring buffer and
         /// wraps the fill index at sizeofDataBuffer. Each newDatabuffer[ch] must hold at least
         /// myNewDataLength values, and _ch_valid must have numOfCh entries. While the display is
-        /// stopped, samples are dropped, but the pending count still grows.
+        /// stopped, samples are dropped and not counted. The handler thread takes from the same
+        /// pending count, so both change it atomically.
         /// </summary>
         public void feedNewData(double[][] newDatabuffer,bool [] _ch_valid, int myNewDataLength)
         {
              if (!stopDisplay)
+             {
               for (int ch = 0; ch < numOfCh;ch++ )
             {
                 ch_valid[ch]= _ch_valid[ch];
@@ -77,7 +79,8 @@ namespace QUADATRA
                 }
             }
 
-            availableNewDataLength = availableNewDataLength + myNewDataLength;
+            Interlocked.Add(ref availableNewDataLength, myNewDataLength);
+             }
         }
 
 
@@ -147,10 +150,11 @@ namespace QUADATRA
                                 { tailPtr = tailPtr - sizeofDataBuffer; }
                                 // This waits until the writer moves past tailPtr, so the trigger
                                 // search never compares a sample that has not been written yet.
-                                // The wait only ends when feedNewData advances the fill index of
-                                // the trigger channel, so while the display is stopped this thread
-                                // blocks here.
-                                while (tailPtr == dataBufferFillIndex[normalModeTriggerChannel])
+                                // The wait ends when feedNewData advances the fill index of the
+                                // trigger channel or when Auto is chosen, so while the display is
+                                // stopped, or the trigger channel is one the unit does not send,
+                                // this thread waits here.
+                                while (tailPtr == dataBufferFillIndex[normalModeTriggerChannel] && !autoTriggerMode)
                                 { Thread.Sleep(10); }
                             }
 
@@ -210,7 +214,7 @@ namespace QUADATRA
                     // step of 10 give 100 points and leave 3 pending.
                     numOfNewPointDisplay = (int)Math.Round(Math.Floor((double)availableNewDataLength / (double)dataXDecimationStep));
 
-                    availableNewDataLength = availableNewDataLength - numOfNewPointDisplay * dataXDecimationStep;
+                    Interlocked.Add(ref availableNewDataLength, -numOfNewPointDisplay * dataXDecimationStep);
 
                 }
                 else
@@ -219,7 +223,7 @@ namespace QUADATRA
                     // samples are used up. Example: 30 samples with a step of 4 give 120 points.
                     numOfNewPointDisplay = (int)Math.Round(Math.Floor((double)availableNewDataLength * (double)dataXExtendStep));
 
-                    availableNewDataLength = availableNewDataLength - availableNewDataLength;
+                    Interlocked.Add(ref availableNewDataLength, -numOfNewPointDisplay / dataXExtendStep);
                 }
               
 
@@ -278,7 +282,7 @@ namespace QUADATRA
                                 // In extend mode the read position moves forward one sample only
                                 // every dataXExtendStep points, so each sample is repeated across
                                 // that many x pixels.
-                                if ((i > 0) && (i % dataXExtendStep == 0)) { conversionDataBufferIndex[ch] = conversionDataBufferIndex[ch] + 1; }
+                                if ((i + 1) % dataXExtendStep == 0) { conversionDataBufferIndex[ch] = conversionDataBufferIndex[ch] + 1; }
                             }
                             
                             while(conversionDataBufferIndex[ch] >= sizeofDataBuffer){ conversionDataBufferIndex[ch] = conversionDataBufferIndex[ch] - sizeofDataBuffer; }
@@ -495,7 +499,8 @@ namespace QUADATRA
             {
                 // These starting values assume the samples lie within ±100000; outside that range
                 // the initial bound stays in effect. A padding of 10% of the range is then added
-                // on each side.
+                // on each side. A flat trace keeps the current span, centred on its value (2.4 is
+                // twice 1.2, so the span with its padding is the old one).
                 double minValue = 100000;
                 double maxValue = -100000;
                 for (int i = 0; i < xAxisLength; i++)
@@ -503,6 +508,7 @@ namespace QUADATRA
                     if (dataPoints[ch][i] > maxValue) { maxValue = dataPoints[ch][i]; }
                     if (dataPoints[ch][i] < minValue) { minValue = dataPoints[ch][i]; }
                 }
+                if (maxValue == minValue) { maxValue += (dataYMax[ch] - dataYMin[ch]) / 2.4; minValue -= (dataYMax[ch] - dataYMin[ch]) / 2.4; }
                 dataYMin[ch] = minValue - (maxValue - minValue) * 0.1;
                 dataYMax[ch] = maxValue + (maxValue - minValue) * 0.1;
                 channelMaxTextBoxs[ch].Text = dataYMax[ch].ToString("G4");
@@ -576,6 +582,7 @@ namespace QUADATRA
                         if (dataPoints[ch][i] > maxValue) { maxValue = dataPoints[ch][i]; }
                         if (dataPoints[ch][i] < minValue) { minValue = dataPoints[ch][i]; }
                     }
+                    if (maxValue == minValue) { maxValue += (dataYMax[ch] - dataYMin[ch]) / 2.4; minValue -= (dataYMax[ch] - dataYMin[ch]) / 2.4; }
                     dataYMin[ch] = minValue - (maxValue - minValue) * 0.1;
                     dataYMax[ch] = maxValue + (maxValue - minValue) * 0.1;
                     channelMaxTextBoxs[ch].Text = dataYMax[ch].ToString("G4");

@@ -124,6 +124,27 @@ namespace QUADATRA.Tests
             Assert.Equal("RUN", UI.Get(() => UI.Find<Button>(unit.Main, "stoprunButton").Text));
             UI.Run(() => UI.Press(unit.Main, "stoprunButton"));
             Assert.False(unit.Main.stopDisplay);
+
+            // streamed in this short span, where each sample takes several columns, the plot
+            // reads on exactly as far as the samples arrive
+            int size = unit.Main.sizeofDataBuffer;
+            Func<int> unread = () => ((unit.Main.dataBufferFillIndex[0] - unit.Main.conversionDataBufferIndex[0] - unit.Main.availableNewDataLength) % size + size) % size;
+            int before = unread();
+            unit.Click("StreammingOntoolStripButton");
+            System.Threading.Thread.Sleep(2000);
+            unit.Click("StreammingOfftoolStripButton");
+            System.Threading.Thread.Sleep(500);
+            Assert.Equal(before, unread());
+
+            // A, and Auto scale, on a flat trace (channel 9, a fluxgate channel that is off)
+            // keep its span around the trace
+            double span = unit.Main.dataYMax[8] - unit.Main.dataYMin[8];
+            foreach (string button in new[] { "channelAutoScaleButtons_8", "autoScaleButton" })
+            {
+                UI.Run(() => UI.Press(unit.Main, button));
+                Assert.Equal(span, unit.Main.dataYMax[8] - unit.Main.dataYMin[8], 6);
+                Assert.Equal(0, unit.Main.dataYMax[8] + unit.Main.dataYMin[8], 6);
+            }
         }
 
         [Fact]
@@ -161,6 +182,24 @@ namespace QUADATRA.Tests
             Assert.Equal(max, unit.Main.threshHoldSetting);
             Assert.Equal(TimerEevenType.DO_NOTHING, unit.Main.timerEvent);
             Assert.Equal(max.ToString("G4"), UI.Get(() => threshold.Text));
+
+            // Normal mode on channel 9, which the unit does not send, waits for a trigger; back
+            // in Auto the plot runs on
+            UI.Run(() =>
+            {
+                threshold.Text = "100";
+                UI.Raise(threshold, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                UI.Find<RadioButton>(unit.Main, "normalModeradioButton").Checked = true;
+                UI.Find<RadioButton>(unit.Main, "triggerSourceRadioButtons_8").Checked = true;
+            });
+            unit.Click("StreammingOntoolStripButton");
+            System.Threading.Thread.Sleep(1000);
+            UI.Run(() => UI.Find<RadioButton>(unit.Main, "autoModeradioButton").Checked = true);
+            int at = unit.Main.conversionDataBufferIndex[0];
+            bool runsOn = UI.WaitFor(() => unit.Main.conversionDataBufferIndex[0] != at, 3000);
+            unit.Click("StreammingOfftoolStripButton");
+            UI.Run(() => UI.Find<RadioButton>(unit.Main, "triggerSourceRadioButtons_0").Checked = true);
+            Assert.True(runsOn);
         }
     }
 }
